@@ -1,6 +1,6 @@
 namespace DalreNor
 {
-    using QuasatixLibrary;
+    using KeywestLibrary;
     using System;
     using System.Collections.Generic;
     using System.IO;

@@ -1,7 +1,7 @@
 namespace DalreNor
 {
     using Elegant.Ui;
-    using global::QuasatixMediaZone.Library;
+    using global::KeywestLibrary;
     using global::DalreNor.BLL;
     using global::DalreNor.Forms;
     using Manina.Windows.Forms;

@@ -11,6 +11,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Elegant.Ui;
+using PictureBox = System.Windows.Forms.PictureBox;
+using PictureBoxSizeMode = System.Windows.Forms.PictureBoxSizeMode;
 
 namespace DalreNor.Forms
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using QuasatixLibrary;
+using KeywestLibrary;
 using DalreNor.Classes;
 using Microsoft.VisualBasic.PowerPacks;
 

@@ -1,0 +1,243 @@
+namespace DalreNor
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// A zone of the canvas: its size and position in canvas pixels, its type, and its playlist.
+    /// CrawlSpeed and LockRatio raise a Changed event so that bound controls follow them.
+    /// </summary>
+    public class Zone : Panel
+    {
+        public enum ZoneType
+        {
+            Page,
+            Crawl,
+            Variable
+        }
+
+        private int intCrawlSpeed = 3;
+        private bool blnLockRatio;
+        private readonly clsMediaItemCollection cllMediaItems = new clsMediaItemCollection();
+
+        public event EventHandler CrawlSpeedChanged;
+        public event EventHandler LockRatioChanged;
+
+        public int intWidth { get; set; }
+        public int intHeight { get; set; }
+        public int intLeft { get; set; }
+        public int intTop { get; set; }
+        public ZoneType Type { get; set; }
+        public clsListview ListView { get; set; }
+        public string ListViewName { get; set; }
+
+        public int CrawlSpeed
+        {
+            get { return intCrawlSpeed; }
+            set
+            {
+                if (intCrawlSpeed != value)
+                {
+                    intCrawlSpeed = value;
+                    CrawlSpeedChanged?.Invoke(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        public bool LockRatio
+        {
+            get { return blnLockRatio; }
+            set
+            {
+                if (blnLockRatio != value)
+                {
+                    blnLockRatio = value;
+                    LockRatioChanged?.Invoke(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        [Browsable(false)]
+        public clsMediaItemCollection MediaItemsList
+        {
+            get { return cllMediaItems; }
+        }
+    }
+
+    /// <summary>
+    /// The canvas: the background zone, holding zone1 to zone5 as child zones.
+    /// </summary>
+    public class ZoneContainer : Zone
+    {
+        public delegate void SelectedItemChangedEventHandler(object sender, EventArgs e);
+
+        public event SelectedItemChangedEventHandler SelectedItemChanged;
+
+        private Zone objSelectedZone;
+
+        public Zone SelectedZone
+        {
+            get { return objSelectedZone; }
+            set
+            {
+                if (objSelectedZone != value)
+                {
+                    objSelectedZone = value;
+                    SelectedItemChanged?.Invoke(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        /// <summary>The background followed by each zone it holds.</summary>
+        [Browsable(false)]
+        public IEnumerable<Zone> ZoneList
+        {
+            get
+            {
+                yield return this;
+                foreach (Control objControl in Controls)
+                {
+                    if (objControl is Zone)
+                    {
+                        yield return (Zone)objControl;
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// A zone's playlist. Each row: Text the name, Tag the full path, then Dwell and Total, and
+    /// SubItems[3] the item's settings text.
+    /// </summary>
+    public class clsListview : ListView
+    {
+        public bool AllowReorder { get; set; }
+        public Color LineColor { get; set; }
+    }
+
+    /// <summary>
+    /// One playlist item and its settings.
+    /// </summary>
+    public class clsMediaItem
+    {
+        public int Transition { get; set; }
+
+        /// <summary>
+        /// Takes the item's settings from its settings text (a zone list row's SubItems[3]).
+        /// </summary>
+        public void subSetAttributes(string strSettings)
+        {
+            // TODO #4
+        }
+
+        /// <summary>
+        /// The [Description] of an enum value, or its name when it has none.
+        /// </summary>
+        public static string GetEnumDescription(Enum value)
+        {
+            FieldInfo fi = value.GetType().GetField(value.ToString());
+            DescriptionAttribute[] attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
+            return attributes.Length > 0 ? attributes[0].Description : value.ToString();
+        }
+
+        /// <summary>
+        /// An event: a command string sent through a serial port, kept in an .evt file.
+        /// </summary>
+        public class EventSettings
+        {
+            public enum BaudRateValues
+            {
+                [Description("300")] Baud300,
+                [Description("600")] Baud600,
+                [Description("1200")] Baud1200,
+                [Description("2400")] Baud2400,
+                [Description("4800")] Baud4800,
+                [Description("9600")] Baud9600,
+                [Description("19200")] Baud19200,
+                [Description("38400")] Baud38400,
+                [Description("57600")] Baud57600,
+                [Description("115200")] Baud115200
+            }
+
+            public enum DataBitValues
+            {
+                [Description("5")] Bits5,
+                [Description("6")] Bits6,
+                [Description("7")] Bits7,
+                [Description("8")] Bits8
+            }
+
+            public enum ParityValues
+            {
+                [Description("Even")] Even,
+                [Description("Odd")] Odd,
+                [Description("None")] None,
+                [Description("Mark")] Mark,
+                [Description("Space")] Space
+            }
+
+            public enum StopBitValues
+            {
+                [Description("1")] One,
+                [Description("1.5")] OnePointFive,
+                [Description("2")] Two
+            }
+
+            public enum FlowControlValues
+            {
+                [Description("Xon/Xoff")] XonXoff,
+                [Description("Hardware")] Hardware,
+                [Description("None")] None
+            }
+
+            public string Filename { get; set; }
+            public string CommPort { get; set; }
+            public string CommandString { get; set; }
+            public string CommandStringDisplay { get; set; }
+            public string Comment { get; set; }
+            public string Baud { get; set; }
+            public string DataBits { get; set; }
+            public string StopBits { get; set; }
+            public string Parity { get; set; }
+            public string FlowControl { get; set; }
+
+            /// <summary>
+            /// Reads the event from the .evt file named by Filename.
+            /// </summary>
+            public void LoadEvent()
+            {
+                // TODO #7
+            }
+        }
+    }
+
+    public class clsMediaItemCollection : List<clsMediaItem>
+    {
+    }
+
+    /// <summary>
+    /// The sizing handles shown around a control picked on the canvas. Remove takes them off,
+    /// so that a snapshot of the canvas does not show them.
+    /// </summary>
+    internal class PickBox
+    {
+        private readonly List<Control> lstHandles = new List<Control>();
+
+        public void Remove()
+        {
+            foreach (Control objHandle in lstHandles)
+            {
+                if (objHandle.Parent != null)
+                {
+                    objHandle.Parent.Controls.Remove(objHandle);
+                }
+            }
+            lstHandles.Clear();
+        }
+    }
+}
