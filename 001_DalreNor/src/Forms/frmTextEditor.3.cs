@@ -1,0 +1,681 @@
+namespace DalreNor.Forms
+{
+    using System;
+    using System.Collections.Specialized;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Drawing.Imaging;
+    using System.Drawing.Printing;
+    using System.Drawing.Text;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using System.Windows.Forms;
+    using System.Xml.Linq;
+
+    /// <summary>
+    /// The text editor's document: the image size, its background (transparent, an image or a
+    /// colour), a layer of drawn shapes and the text boxes on the canvas. The canvas shows it at
+    /// intZoom percent; the saved PNG holds it at 100% and carries the document itself in a tEXt
+    /// chunk, so that Open can make it editable again.
+    /// </summary>
+    public partial class frmTextEditor
+    {
+        private const string strPngTextKey = "DalreNor.TextImage";
+        private const string strClipboardFormat = "DalreNor.TextBox";
+
+        private string strCurrentFilename = string.Empty;
+        private string strBackgroundFile = string.Empty;
+        private bool blnDirty;
+        private bool blnUpdating;
+        private int intZoom = 100;
+        private Size szImage = new Size(640, 480);
+        private RichEdit50.BackgroundStyle enmBackground = RichEdit50.BackgroundStyle.Transparent;
+        private Color clrBackground = Color.White;
+        private Bitmap bmpDrawing = new Bitmap(640, 480);
+        private RichEdit50 objActiveTextBox;
+        private RichEdit50 objFormatSource;
+        private RichEdit50 objDragTextBox;
+        private Point ptDrawEnd;
+        private readonly PrintDocument objPrintDocument = new PrintDocument();
+
+        private float sngImageScale
+        {
+            get { return 100f / intZoom; }
+        }
+
+        private bool blnDrawMode
+        {
+            get { return togLine.Pressed || togCircle.Pressed || togRectangle.Pressed; }
+        }
+
+        private RichEdit50[] arrTextBoxes
+        {
+            get { return pnlCanvas.Controls.OfType<RichEdit50>().ToArray(); }
+        }
+
+        /// <summary>
+        /// Empties the canvas and gives it a size: no text boxes, shapes, background image or file name.
+        /// </summary>
+        private void subResetDocument(Size szNew)
+        {
+            foreach (RichEdit50 txtBox in arrTextBoxes)
+            {
+                pnlCanvas.Controls.Remove(txtBox);
+                txtBox.Dispose();
+            }
+            objActiveTextBox = null;
+            objFormatSource = null;
+            strCurrentFilename = string.Empty;
+            strBackgroundFile = string.Empty;
+            picBackgroundImage.Image = null;
+            bmpDrawing.Dispose();
+            bmpDrawing = new Bitmap(szNew.Width, szNew.Height);
+            subResizeImage(szNew);
+        }
+
+        /// <summary>
+        /// A new image with the defaults of the Properties dialog: size, font and background.
+        /// </summary>
+        private void subNewImage()
+        {
+            Properties.Settings objSettings = Properties.Settings.Default;
+            subResetDocument(objSettings.ImageDefaultSize);
+            SelectedFont = objSettings.ImageDefaultFont ?? new Font("Arial", 24f);
+            blnUpdating = true;
+            clsFontComboBox1.Text = SelectedFont.Name;
+            cmbFontSize.Text = SelectedFont.SizeInPoints.ToString();
+            blnUpdating = false;
+            clrBackground = objSettings.ImageBackgroundColorDefault;
+            switch (objSettings.ImageBackgroundStyleDefault)
+            {
+                case "Image":
+                    subSetBackground(RichEdit50.BackgroundStyle.Image);
+                    break;
+                case "Color":
+                    subSetBackground(RichEdit50.BackgroundStyle.Color);
+                    break;
+                default:
+                    subSetBackground(RichEdit50.BackgroundStyle.Transparent);
+                    break;
+            }
+            subSetDirty(false);
+        }
+
+        /// <summary>
+        /// Sets the image size; the shapes keep their place and the text boxes stay.
+        /// </summary>
+        private void subResizeImage(Size szNew)
+        {
+            szImage = szNew;
+            if (bmpDrawing.Size != szNew)
+            {
+                Bitmap bmpOld = bmpDrawing;
+                bmpDrawing = new Bitmap(szNew.Width, szNew.Height);
+                using (Graphics g = Graphics.FromImage(bmpDrawing))
+                {
+                    g.DrawImageUnscaled(bmpOld, 0, 0);
+                }
+                bmpOld.Dispose();
+            }
+            pnlCanvas.ClientSize = new Size(szImage.Width * intZoom / 100, szImage.Height * intZoom / 100);
+            lblDimensions.Text = szImage.Width + " x " + szImage.Height + " px";
+            subSetDirty(true);
+        }
+
+        /// <summary>
+        /// Shows the canvas background: a checkerboard for transparent, the picked image (or the
+        /// hint to pick one), or the colour.
+        /// </summary>
+        private void subSetBackground(RichEdit50.BackgroundStyle enmStyle)
+        {
+            enmBackground = enmStyle;
+            blnUpdating = true;
+            togTransparent.Pressed = enmStyle == RichEdit50.BackgroundStyle.Transparent;
+            togImage.Pressed = enmStyle == RichEdit50.BackgroundStyle.Image;
+            blnUpdating = false;
+            if (enmStyle == RichEdit50.BackgroundStyle.Transparent)
+            {
+                Bitmap bmpChecker = new Bitmap(16, 16);
+                using (Graphics g = Graphics.FromImage(bmpChecker))
+                {
+                    g.Clear(Color.White);
+                    g.FillRectangle(Brushes.Gainsboro, 0, 0, 8, 8);
+                    g.FillRectangle(Brushes.Gainsboro, 8, 8, 8, 8);
+                }
+                pnlCanvas.BackgroundImageLayout = ImageLayout.Tile;
+                pnlCanvas.BackgroundImage = bmpChecker;
+            }
+            else
+            {
+                pnlCanvas.BackgroundImageLayout = ImageLayout.Stretch;
+                pnlCanvas.BackgroundImage = enmStyle == RichEdit50.BackgroundStyle.Image ? picBackgroundImage.Image : null;
+            }
+            pnlCanvas.BackColor = enmStyle == RichEdit50.BackgroundStyle.Color ? clrBackground : Color.White;
+            lblSelectImage.Visible = enmStyle == RichEdit50.BackgroundStyle.Image && picBackgroundImage.Image == null;
+            subSetDirty(true);
+        }
+
+        /// <summary>
+        /// Marks the image changed (or saved), shows it in the title and refreshes the preview.
+        /// </summary>
+        private void subSetDirty(bool blnChanged)
+        {
+            blnDirty = blnChanged;
+            Text = "Text Editor - " + (string.IsNullOrEmpty(strCurrentFilename) ? "New Image" : Path.GetFileName(strCurrentFilename)) + (blnChanged ? " *" : string.Empty);
+            pnlCanvas.Invalidate();
+            if (!splitContainer2.Panel2Collapsed)
+            {
+                Image imgOld = picPreview.Image;
+                picPreview.Image = bmpRenderImage();
+                if (imgOld != null) imgOld.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The image at 100%: background, shapes, then the text boxes from back to front.
+        /// </summary>
+        private Bitmap bmpRenderImage()
+        {
+            Bitmap bmpImage = new Bitmap(szImage.Width, szImage.Height, PixelFormat.Format32bppArgb);
+            using (Graphics g = Graphics.FromImage(bmpImage))
+            {
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                g.TextRenderingHint = TextRenderingHint.AntiAlias;
+                g.Clear(enmBackground == RichEdit50.BackgroundStyle.Color ? clrBackground : Color.Transparent);
+                if (enmBackground == RichEdit50.BackgroundStyle.Image && picBackgroundImage.Image != null)
+                {
+                    g.DrawImage(picBackgroundImage.Image, 0, 0, szImage.Width, szImage.Height);
+                }
+                g.DrawImageUnscaled(bmpDrawing, 0, 0);
+                RichEdit50[] arrBoxes = arrTextBoxes;
+                for (int i = arrBoxes.Length - 1; i >= 0; i--)
+                {
+                    arrBoxes[i].subDrawTo(g, sngImageScale);
+                }
+            }
+            return bmpImage;
+        }
+
+        /// <summary>
+        /// Writes the image as PNG, with the document in a tEXt chunk before IEND.
+        /// </summary>
+        private void subSaveImage(string strFilename)
+        {
+            XElement xmlDocument = new XElement("TextImage",
+                new XAttribute("Width", szImage.Width), new XAttribute("Height", szImage.Height),
+                new XAttribute("Background", enmBackground), new XAttribute("BackColor", clrBackground.ToArgb()),
+                new XAttribute("Image", strBackgroundFile),
+                new XElement("Drawing", Convert.ToBase64String(bytPng(bmpDrawing))),
+                arrTextBoxes.Reverse().Select(t => t.xmlSave(sngImageScale)));
+            byte[] bytImage;
+            using (Bitmap bmpImage = bmpRenderImage())
+            {
+                bytImage = bytPng(bmpImage);
+            }
+            byte[] bytText = Encoding.ASCII.GetBytes(strPngTextKey + "\0" + Convert.ToBase64String(Encoding.UTF8.GetBytes(xmlDocument.ToString())));
+            byte[] bytChunk = new byte[bytText.Length + 12];
+            bytChunk[0] = (byte)(bytText.Length >> 24);
+            bytChunk[1] = (byte)(bytText.Length >> 16);
+            bytChunk[2] = (byte)(bytText.Length >> 8);
+            bytChunk[3] = (byte)bytText.Length;
+            Encoding.ASCII.GetBytes("tEXt").CopyTo(bytChunk, 4);
+            bytText.CopyTo(bytChunk, 8);
+            uint intCrc = intPngCrc(bytChunk, 4, bytText.Length + 4);
+            for (int i = 0; i < 4; i++)
+            {
+                bytChunk[bytChunk.Length - 4 + i] = (byte)(intCrc >> (24 - 8 * i));
+            }
+            using (FileStream fs = File.Create(strFilename))
+            {
+                // The IEND chunk is the last 12 bytes.
+                fs.Write(bytImage, 0, bytImage.Length - 12);
+                fs.Write(bytChunk, 0, bytChunk.Length);
+                fs.Write(bytImage, bytImage.Length - 12, 12);
+            }
+            strCurrentFilename = strFilename;
+            subAddToHistory(strFilename);
+            subSetDirty(false);
+            subLoadMediaFolder(cmbMediaFolder.Text);
+        }
+
+        private static byte[] bytPng(Image img)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                img.Save(ms, ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The CRC-32 that closes a PNG chunk (over its type and data).
+        /// </summary>
+        private static uint intPngCrc(byte[] bytData, int intStart, int intLength)
+        {
+            uint intCrc = 0xFFFFFFFF;
+            for (int i = intStart; i < intStart + intLength; i++)
+            {
+                intCrc ^= bytData[i];
+                for (int k = 0; k < 8; k++)
+                {
+                    intCrc = (intCrc & 1) != 0 ? 0xEDB88320 ^ (intCrc >> 1) : intCrc >> 1;
+                }
+            }
+            return ~intCrc;
+        }
+
+        /// <summary>
+        /// Opens an image. One saved by this editor gets its size, background, shapes and text
+        /// boxes back and is saved over; any other picture becomes the background of a new image
+        /// of its size, which Save writes as a new file.
+        /// </summary>
+        private void subOpenImage(string strFilename)
+        {
+            byte[] bytFile = File.ReadAllBytes(strFilename);
+            XElement xmlDocument = null;
+            for (int i = 8; i + 12 <= bytFile.Length; )
+            {
+                int intLength = (bytFile[i] << 24) | (bytFile[i + 1] << 16) | (bytFile[i + 2] << 8) | bytFile[i + 3];
+                string strData = intLength > 0 && i + 8 + intLength <= bytFile.Length ? Encoding.ASCII.GetString(bytFile, i + 8, intLength) : string.Empty;
+                if (Encoding.ASCII.GetString(bytFile, i + 4, 4) == "tEXt" && strData.StartsWith(strPngTextKey + "\0"))
+                {
+                    xmlDocument = XElement.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(strData.Substring(strPngTextKey.Length + 1))));
+                    break;
+                }
+                i += intLength + 12;
+            }
+
+            if (xmlDocument == null)
+            {
+                Image img = Image.FromStream(new MemoryStream(bytFile));
+                subResetDocument(img.Size);
+                subSetBackgroundImage(img, strFilename);
+            }
+            else
+            {
+                subResetDocument(new Size((int)xmlDocument.Attribute("Width"), (int)xmlDocument.Attribute("Height")));
+                using (Image imgDrawing = Image.FromStream(new MemoryStream(Convert.FromBase64String(xmlDocument.Element("Drawing").Value))))
+                using (Graphics g = Graphics.FromImage(bmpDrawing))
+                {
+                    g.DrawImageUnscaled(imgDrawing, 0, 0);
+                }
+                foreach (XElement xmlBox in xmlDocument.Elements("TextBox"))
+                {
+                    RichEdit50 txtBox = subNewTextBox();
+                    txtBox.subLoad(xmlBox, 1f / sngImageScale);
+                    subFitTextBox(txtBox);
+                }
+                clrBackground = Color.FromArgb((int)xmlDocument.Attribute("BackColor"));
+                string strImage = (string)xmlDocument.Attribute("Image");
+                if (File.Exists(strImage))
+                {
+                    picBackgroundImage.Image = clsFunctions.ImageFromStream(strImage);
+                    strBackgroundFile = strImage;
+                }
+                subSetBackground((RichEdit50.BackgroundStyle)Enum.Parse(typeof(RichEdit50.BackgroundStyle), (string)xmlDocument.Attribute("Background")));
+                strCurrentFilename = strFilename;
+            }
+            subAddToHistory(strFilename);
+            subSetDirty(false);
+        }
+
+        private void subSetBackgroundImage(Image img, string strFilename)
+        {
+            picBackgroundImage.Image = img;
+            strBackgroundFile = strFilename;
+            subSetBackground(RichEdit50.BackgroundStyle.Image);
+        }
+
+        /// <summary>
+        /// Saves to the current file, or to a new file in the media folder (the main window
+        /// reloads its media pane when the folder gains a file). False when nothing was saved.
+        /// </summary>
+        private bool blnSave()
+        {
+            if (string.IsNullOrEmpty(strCurrentFilename))
+            {
+                if (!Directory.Exists(strMediaFolder))
+                {
+                    return blnSaveAs();
+                }
+                int intNumber = 1;
+                while (File.Exists(Path.Combine(strMediaFolder, "Text Image " + intNumber + ".png")))
+                {
+                    intNumber++;
+                }
+                strCurrentFilename = Path.Combine(strMediaFolder, "Text Image " + intNumber + ".png");
+            }
+            subSaveImage(strCurrentFilename);
+            return true;
+        }
+
+        private bool blnSaveAs()
+        {
+            using (SaveFileDialog dlgSave = new SaveFileDialog())
+            {
+                dlgSave.Filter = "PNG image (*.png)|*.png";
+                dlgSave.InitialDirectory = strMediaFolder;
+                dlgSave.FileName = Path.GetFileName(strCurrentFilename);
+                if (dlgSave.ShowDialog(this) != DialogResult.OK)
+                {
+                    return false;
+                }
+                subSaveImage(dlgSave.FileName);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Asks to save unsaved work; false when the user cancels (or the save is cancelled).
+        /// </summary>
+        private bool blnConfirmDiscard()
+        {
+            if (!blnDirty)
+            {
+                return true;
+            }
+            DialogResult enmAnswer = MsgBox.Show("Do you want to save the changes to the image?", "Text Editor", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            return enmAnswer == DialogResult.No || (enmAnswer == DialogResult.Yes && blnSave());
+        }
+
+        /// <summary>
+        /// Puts the file (if any) first in the recent files, which keep at most ImageFileCount names.
+        /// </summary>
+        private void subAddToHistory(string strFilename)
+        {
+            Properties.Settings objSettings = Properties.Settings.Default;
+            StringCollection colHistory = objSettings.ImageFileHistory ?? new StringCollection();
+            if (strFilename != null)
+            {
+                colHistory.Remove(strFilename);
+                colHistory.Insert(0, strFilename);
+            }
+            while (colHistory.Count > Math.Max(0, objSettings.ImageFileCount))
+            {
+                colHistory.RemoveAt(colHistory.Count - 1);
+            }
+            objSettings.ImageFileHistory = colHistory;
+        }
+
+        /// <summary>
+        /// A text box on the canvas, wired to the editor, without text or format yet.
+        /// </summary>
+        private RichEdit50 subNewTextBox()
+        {
+            RichEdit50 txtBox = new RichEdit50();
+            txtBox.BorderStyle = BorderStyle.None;
+            txtBox.ScrollBars = RichTextBoxScrollBars.None;
+            txtBox.WordWrap = false;
+            txtBox.Enter += (s, e) => subSelectTextBox(txtBox);
+            txtBox.TextChanged += (s, e) => subFitTextBox(txtBox);
+            txtBox.LocationChanged += (s, e) => pnlCanvas.Invalidate();
+            txtBox.DoubleClick += (s, e) => subPaintFormat(txtBox);
+            pnlCanvas.Controls.Add(txtBox);
+            txtBox.BringToFront();
+            return txtBox;
+        }
+
+        /// <summary>
+        /// Adds a text box with the current ribbon format (that of the active box, if any).
+        /// </summary>
+        private RichEdit50 subAddTextBox(string strText, Point ptLocation)
+        {
+            RichEdit50 objSource = objActiveTextBox;
+            RichEdit50 txtBox = subNewTextBox();
+            txtBox.Location = ptLocation;
+            if (objSource != null)
+            {
+                txtBox.subCopyFormat(objSource);
+            }
+            else
+            {
+                txtBox.Font = new Font(SelectedFont.FontFamily, SelectedFont.Size / sngImageScale, SelectedFont.Style);
+                txtBox.ForeColor = SelectedColor.IsEmpty ? Color.Black : SelectedColor;
+                txtBox.Transparent = txtBox.BackColorTransparent = TextBoxBackColor.A == 0;
+                txtBox.BackColor = TextBoxBackColor;
+                txtBox.EffectColor = txtEffectColor.BackColor;
+                txtBox.GradientColor1 = txtGradientColor1.BackColor;
+                txtBox.GradientColor2 = txtGradientColor2.BackColor;
+            }
+            txtBox.Text = strText;
+            txtBox.Alignment = AlignCenterToggleButton.Pressed ? HorizontalAlignment.Center : AlignRightToggleButton.Pressed ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            txtBox.Focus();
+            txtBox.SelectAll();
+            subSelectTextBox(txtBox);
+            return txtBox;
+        }
+
+        /// <summary>
+        /// Sizes the box to its text (no wrapping).
+        /// </summary>
+        private void subFitTextBox(RichEdit50 txtBox)
+        {
+            string[] arrLines = txtBox.Text.Split('\n');
+            float sngWidth = 0;
+            using (Graphics g = txtBox.CreateGraphics())
+            {
+                foreach (string strLine in arrLines)
+                {
+                    sngWidth = Math.Max(sngWidth, g.MeasureString(strLine, txtBox.Font).Width);
+                }
+            }
+            txtBox.Size = new Size((int)sngWidth + txtBox.Font.Height, txtBox.Font.Height * arrLines.Length + txtBox.Font.Height / 4 + 2);
+            // A box that was too small for its text may have scrolled it; the whole text fits now.
+            int intStart = txtBox.SelectionStart;
+            int intLength = txtBox.SelectionLength;
+            txtBox.Select(0, 0);
+            txtBox.ScrollToCaret();
+            txtBox.Select(intStart, intLength);
+            subSetDirty(true);
+        }
+
+        /// <summary>
+        /// Makes the box the one the ribbon works on, and shows its format on the ribbon.
+        /// </summary>
+        private void subSelectTextBox(RichEdit50 txtBox)
+        {
+            objActiveTextBox = txtBox;
+            pnlCanvas.Invalidate();
+            if (txtBox == null)
+            {
+                return;
+            }
+            blnUpdating = true;
+            clsFontComboBox1.Text = txtBox.Font.FontFamily.Name;
+            cmbFontSize.Text = Math.Round(txtBox.Font.Size * sngImageScale).ToString();
+            BoldToggleButton.Pressed = txtBox.Font.Bold;
+            ItalicToggleButton.Pressed = txtBox.Font.Italic;
+            UnderlineToggleButton.Pressed = txtBox.Font.Underline;
+            HorizontalAlignment enmAlign = txtBox.Alignment;
+            AlignCenterToggleButton.Pressed = enmAlign == HorizontalAlignment.Center;
+            AlignRightToggleButton.Pressed = enmAlign == HorizontalAlignment.Right;
+            AlignLeftToggleButton.Pressed = enmAlign == HorizontalAlignment.Left;
+            togNoEffect.Pressed = txtBox.Effect == RichEdit50.TextEffect.None;
+            togEdge.Pressed = txtBox.Effect == RichEdit50.TextEffect.Edge;
+            togShadow.Pressed = txtBox.Effect == RichEdit50.TextEffect.Shadow;
+            togNoneGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.None;
+            togHorGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.Horizontal;
+            togVerGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.Vertical;
+            togBackColorTransparent.Pressed = txtBox.BackColorTransparent;
+            togBackColorWhite.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.White.ToArgb();
+            togBackColorGrey.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.Gray.ToArgb();
+            togBackColorBlack.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.Black.ToArgb();
+            if (!txtBox.EffectColor.IsEmpty) txtEffectColor.BackColor = txtBox.EffectColor;
+            if (!txtBox.GradientColor1.IsEmpty) txtGradientColor1.BackColor = txtBox.GradientColor1;
+            if (!txtBox.GradientColor2.IsEmpty) txtGradientColor2.BackColor = txtBox.GradientColor2;
+            txtCurrentColor.BackColor = txtBox.ForeColor;
+            blnUpdating = false;
+            subEnableColorButtons();
+        }
+
+        private void subEnableColorButtons()
+        {
+            cmdEffectColor.Enabled = txtEffectColor.Enabled = !togNoEffect.Pressed;
+            cmdGradientColor1.Enabled = txtGradientColor1.Enabled = cmdGradientColor2.Enabled = txtGradientColor2.Enabled = !togNoneGradient.Pressed;
+        }
+
+        /// <summary>
+        /// Gives the active box the font of the ribbon (name, size, bold, italic, underline) and
+        /// its alignment; the font is also the one for new boxes.
+        /// </summary>
+        private void subApplyFont()
+        {
+            float sngSize;
+            if (!float.TryParse(cmbFontSize.Text, out sngSize) || sngSize <= 0)
+            {
+                sngSize = SelectedFont.Size;
+            }
+            FontStyle enmStyle = (BoldToggleButton.Pressed ? FontStyle.Bold : FontStyle.Regular)
+                | (ItalicToggleButton.Pressed ? FontStyle.Italic : FontStyle.Regular)
+                | (UnderlineToggleButton.Pressed ? FontStyle.Underline : FontStyle.Regular);
+            SelectedFont = new Font(string.IsNullOrEmpty(clsFontComboBox1.Text) ? SelectedFont.Name : clsFontComboBox1.Text, sngSize, enmStyle);
+            if (objActiveTextBox == null)
+            {
+                return;
+            }
+            objActiveTextBox.Font = new Font(SelectedFont.FontFamily, sngSize / sngImageScale, enmStyle);
+            objActiveTextBox.Alignment = AlignCenterToggleButton.Pressed ? HorizontalAlignment.Center : AlignRightToggleButton.Pressed ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            subFitTextBox(objActiveTextBox);
+        }
+
+        /// <summary>
+        /// Applies the format painter: the double-clicked box takes the format of the box that
+        /// was active when the painter was pressed.
+        /// </summary>
+        private void subPaintFormat(RichEdit50 txtBox)
+        {
+            if (!togFormatPainter.Pressed || objFormatSource == null || objFormatSource == txtBox)
+            {
+                return;
+            }
+            txtBox.subCopyFormat(objFormatSource);
+            subFitTextBox(txtBox);
+            togFormatPainter.Pressed = false;
+        }
+
+        /// <summary>
+        /// A colour from the colour dialog (Empty when cancelled); its custom colours are kept.
+        /// </summary>
+        private Color clrPickColor(Color clrStart)
+        {
+            using (ColorDialog dlgColor = new ColorDialog())
+            {
+                dlgColor.Color = clrStart;
+                dlgColor.CustomColors = clsFunctions.intCustomColors();
+                if (dlgColor.ShowDialog(this) != DialogResult.OK)
+                {
+                    return Color.Empty;
+                }
+                Properties.Settings.Default.CustomColors = string.Join(",", dlgColor.CustomColors.Select(i => i.ToString()).ToArray());
+                Properties.Settings.Default.Save();
+                return dlgColor.Color;
+            }
+        }
+
+        /// <summary>
+        /// Sets the zoom (10-200%): the canvas, the text boxes' places and fonts, slider and label.
+        /// </summary>
+        private void subSetZoom(int intNewZoom)
+        {
+            intNewZoom = Math.Max(10, Math.Min(200, intNewZoom));
+            bool blnChanged = blnDirty;
+            float sngFactor = (float)intNewZoom / intZoom;
+            intZoom = intNewZoom;
+            foreach (RichEdit50 txtBox in arrTextBoxes)
+            {
+                txtBox.Location = new Point((int)Math.Round(txtBox.Left * sngFactor), (int)Math.Round(txtBox.Top * sngFactor));
+                txtBox.Font = new Font(txtBox.Font.FontFamily, txtBox.Font.Size * sngFactor, txtBox.Font.Style);
+                subFitTextBox(txtBox);
+            }
+            pnlCanvas.ClientSize = new Size(szImage.Width * intZoom / 100, szImage.Height * intZoom / 100);
+            blnUpdating = true;
+            sliderZoom.Value = intZoom;
+            blnUpdating = false;
+            lblZoom.Text = intZoom + "%";
+            subSetDirty(blnChanged);
+        }
+
+        /// <summary>
+        /// Lists the pictures of a folder in the media pane.
+        /// </summary>
+        private void subLoadMediaFolder(string strFolder)
+        {
+            imageListView1.Items.Clear();
+            if (!Directory.Exists(strFolder))
+            {
+                return;
+            }
+            foreach (string strFile in Directory.GetFiles(strFolder).OrderBy(f => f))
+            {
+                if (clsFunctions.GetFileType(strFile) == "PictureType")
+                {
+                    imageListView1.Items.Add(strFile);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The shape of the pressed draw tool, from (xMouse, yMouse) to ptEnd, in the pen.
+        /// </summary>
+        private void subDrawShape(Graphics g, Pen penShape, Point ptEnd)
+        {
+            Rectangle rctShape = Rectangle.FromLTRB(Math.Min(xMouse, ptEnd.X), Math.Min(yMouse, ptEnd.Y), Math.Max(xMouse, ptEnd.X), Math.Max(yMouse, ptEnd.Y));
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            if (togLine.Pressed)
+            {
+                penShape.StartCap = START_CAP;
+                penShape.EndCap = END_CAP;
+                g.DrawLine(penShape, xMouse, yMouse, ptEnd.X, ptEnd.Y);
+            }
+            else if (togCircle.Pressed)
+            {
+                g.DrawEllipse(penShape, rctShape);
+            }
+            else
+            {
+                g.DrawRectangle(penShape, rctShape);
+            }
+        }
+
+        /// <summary>
+        /// Paints the shapes at the zoom, the shape being drawn, and a frame round the active box
+        /// (the frame is where a box is dragged).
+        /// </summary>
+        private void pnlCanvas_Paint(object sender, PaintEventArgs e)
+        {
+            e.Graphics.InterpolationMode = InterpolationMode.HighQualityBilinear;
+            e.Graphics.DrawImage(bmpDrawing, 0, 0, pnlCanvas.ClientSize.Width, pnlCanvas.ClientSize.Height);
+            if (mMouseDown && blnDrawMode)
+            {
+                using (Pen penShape = new Pen(SelectedColor.IsEmpty ? Color.Black : SelectedColor, PEN_WIDTH / sngImageScale))
+                {
+                    subDrawShape(e.Graphics, penShape, ptDrawEnd);
+                }
+            }
+            if (objActiveTextBox != null && pnlCanvas.Controls.Contains(objActiveTextBox))
+            {
+                using (Pen penFrame = new Pen(Color.DimGray))
+                {
+                    penFrame.DashStyle = DashStyle.Dash;
+                    Rectangle rctFrame = Rectangle.Inflate(objActiveTextBox.Bounds, 3, 3);
+                    e.Graphics.DrawRectangle(penFrame, rctFrame);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Prints the image on the page, within the margins and no larger than its size.
+        /// </summary>
+        private void objPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            using (Bitmap bmpImage = bmpRenderImage())
+            {
+                Rectangle rctMargins = e.MarginBounds;
+                float sngScale = Math.Min(1f, Math.Min((float)rctMargins.Width / bmpImage.Width, (float)rctMargins.Height / bmpImage.Height));
+                e.Graphics.DrawImage(bmpImage, rctMargins.X, rctMargins.Y, bmpImage.Width * sngScale, bmpImage.Height * sngScale);
+            }
+        }
+    }
+}
