@@ -4,6 +4,8 @@ namespace DalreNor
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
 
@@ -92,6 +94,31 @@ namespace DalreNor
             }
         }
 
+        /// <summary>
+        /// Takes the canvas size in pixels: the background covers the canvas, and each zone's size
+        /// and position in canvas pixels follow from its place in the container, scaled by the
+        /// canvas height over the container's height (the container grows only in width with the
+        /// window, so its height stands for the canvas height).
+        /// </summary>
+        public void subScaleToCanvas(int intCanvasWidth, int intCanvasHeight)
+        {
+            intLeft = 0;
+            intTop = 0;
+            intWidth = intCanvasWidth;
+            intHeight = intCanvasHeight;
+            double dblScale = (double)intCanvasHeight / Math.Max(1, Height);
+            foreach (Zone objZone in ZoneList)
+            {
+                if (objZone != this)
+                {
+                    objZone.intLeft = (int)Math.Round(objZone.Left * dblScale);
+                    objZone.intTop = (int)Math.Round(objZone.Top * dblScale);
+                    objZone.intWidth = (int)Math.Round(objZone.Width * dblScale);
+                    objZone.intHeight = (int)Math.Round(objZone.Height * dblScale);
+                }
+            }
+        }
+
         /// <summary>The background followed by each zone it holds.</summary>
         [Browsable(false)]
         public IEnumerable<Zone> ZoneList
@@ -118,6 +145,16 @@ namespace DalreNor
     {
         public bool AllowReorder { get; set; }
         public Color LineColor { get; set; }
+
+        /// <summary>
+        /// A list cannot be see-through: a transparent colour (as the designer gives) shows the
+        /// window colour instead of throwing.
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A < 255 ? SystemColors.Window : value; }
+        }
     }
 
     /// <summary>
@@ -125,14 +162,60 @@ namespace DalreNor
     /// </summary>
     public class clsMediaItem
     {
+        /// <summary>The full path of the item's file (or what the item shows, e.g. a web address).</summary>
+        public string Filename { get; set; } = string.Empty;
+        /// <summary>Seconds the item shows.</summary>
+        public int Dwell { get; set; } = 10;
+        /// <summary>The transition effect; in a crawl zone, the crawl speed.</summary>
         public int Transition { get; set; }
+        /// <summary>The hex colour shown as transparent, or empty for none.</summary>
+        public string ColorKey { get; set; } = string.Empty;
+        /// <summary>Transparency in percent.</summary>
+        public int Transparency { get; set; }
+        /// <summary>When the item is shown: "Always" or a specific period.</summary>
+        public string Validity { get; set; } = "Always";
+        /// <summary>The .evt file the item sends, or empty for none.</summary>
+        public string EventFile { get; set; } = string.Empty;
+        /// <summary>The audio file played with the item, or empty for none.</summary>
+        public string AudioFile { get; set; } = string.Empty;
+        /// <summary>Seconds of the audio.</summary>
+        public int AudioLength { get; set; }
 
         /// <summary>
-        /// Takes the item's settings from its settings text (a zone list row's SubItems[3]).
+        /// Takes the item's settings from its settings text (a zone list row's SubItems[3]), as
+        /// strGetAttributes writes it. Fields the text lacks take their defaults.
         /// </summary>
         public void subSetAttributes(string strSettings)
         {
-            // TODO #4
+            string[] strFields = (strSettings ?? string.Empty).Split(',').Select(s => s.Replace("%2C", ",").Replace("%25", "%")).ToArray();
+            Func<int, string> strField = i => i < strFields.Length ? strFields[i] : null;
+            Func<int, int, int> intField = (i, intDefault) =>
+            {
+                int intValue;
+                return int.TryParse(strField(i), NumberStyles.Integer, CultureInfo.InvariantCulture, out intValue) ? intValue : intDefault;
+            };
+
+            clsMediaItem objDefaults = new clsMediaItem();
+            Filename = strField(0) ?? objDefaults.Filename;
+            Dwell = intField(1, objDefaults.Dwell);
+            Transition = intField(2, objDefaults.Transition);
+            ColorKey = strField(3) ?? objDefaults.ColorKey;
+            Transparency = intField(4, objDefaults.Transparency);
+            Validity = strField(5) ?? objDefaults.Validity;
+            EventFile = strField(6) ?? objDefaults.EventFile;
+            AudioFile = strField(7) ?? objDefaults.AudioFile;
+            AudioLength = intField(8, objDefaults.AudioLength);
+        }
+
+        /// <summary>
+        /// The item's settings text: the file, Dwell, Transition, ColorKey, Transparency, Validity,
+        /// EventFile, AudioFile and AudioLength, separated by commas, numbers written without
+        /// regard to culture. A comma or percent sign inside a field is written as %2C or %25.
+        /// </summary>
+        public string strGetAttributes()
+        {
+            object[] objFields = { Filename, Dwell, Transition, ColorKey, Transparency, Validity, EventFile, AudioFile, AudioLength };
+            return string.Join(",", objFields.Select(o => Convert.ToString(o, CultureInfo.InvariantCulture).Replace("%", "%25").Replace(",", "%2C")));
         }
 
         /// <summary>

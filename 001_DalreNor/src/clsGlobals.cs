@@ -13,6 +13,11 @@ namespace DalreNor
     /// </summary>
     public static class clsGlobals
     {
+        /// <summary>
+        /// The root of the program's files, laid out as the Traffic Manager Scheduler expects:
+        /// Schedules, Sets, Templates, Media and Remote beneath it, and the editor's Settings and Events.
+        /// </summary>
+        public static string strApplicationFolder = Application.StartupPath + "\\Application";
         public static string strSettingsFolder = string.Empty;
         public static string strMediaFolder = string.Empty;
         public static string strEventsFolder = string.Empty;
@@ -23,6 +28,23 @@ namespace DalreNor
         public static bool blnInitializing = true;
         public static bool blnPaused = false;
         public static bool blnSaved = false;
+
+        /// <summary>
+        /// Sets the folders beneath strApplicationFolder and creates those that are missing.
+        /// </summary>
+        public static void subSetFolders()
+        {
+            strMediaFolder = strApplicationFolder + "\\Media";
+            strSettingsFolder = strApplicationFolder + "\\Settings";
+            strEventsFolder = strApplicationFolder + "\\Events";
+            foreach (string strFolder in new[] { "Schedules", "Sets", "Templates", "Media", "Remote", "Settings", "Events" })
+            {
+                if (!Directory.Exists(strApplicationFolder + "\\" + strFolder))
+                {
+                    clsFunctions.subCreateFolders(strApplicationFolder + "\\" + strFolder);
+                }
+            }
+        }
     }
 
     /// <summary>

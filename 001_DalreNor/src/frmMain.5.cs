@@ -3,6 +3,8 @@ namespace DalreNor
     using Elegant.Ui;
     using Manina.Windows.Forms;
     using System;
+    using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
     using Control = System.Windows.Forms.Control;
 
@@ -13,14 +15,14 @@ namespace DalreNor
         /// </summary>
         private clsCollection cllClipboardData = new clsCollection();
 
+        /// <summary>
+        /// The folder the media pane lists.
+        /// </summary>
+        private string strLoadedMediaFolder;
+
         public frmMain()
         {
             InitializeComponent();
-        }
-
-        private void InitializeComponentPart4()
-        {
-            // TODO #4
         }
 
         /// <summary>
@@ -50,7 +52,14 @@ namespace DalreNor
         /// </summary>
         private void subUnpressAll()
         {
-            // TODO #4
+            foreach (Control objControl in tableLayoutPanel4.Controls)
+            {
+                ToggleButton toggle = objControl as ToggleButton;
+                if (toggle != null)
+                {
+                    toggle.Pressed = false;
+                }
+            }
         }
 
         /// <summary>
@@ -58,7 +67,26 @@ namespace DalreNor
         /// </summary>
         private void subToggleZone(ToggleButton toggle, Zone objZone)
         {
-            // TODO #4
+            if (toggle != null)
+            {
+                toggle.Pressed = true;
+            }
+
+            zoneContainer1.SelectedZone = objZone;
+            this.subRefreshZoneProperties(objZone);
+        }
+
+        /// <summary>
+        /// Takes the canvas size in pixels and measures the zones on it.
+        /// </summary>
+        private void subSetCanvas(int intWidth, int intHeight)
+        {
+            strScreenWidth = intWidth.ToString();
+            strScreenHeight = intHeight.ToString();
+            clsGlobals.intCanvasWidth = intWidth;
+            txtNWidth.Text = strScreenWidth;
+            txtNHeight.Text = strScreenHeight;
+            zoneContainer1.subScaleToCanvas(intWidth, intHeight);
         }
 
         /// <summary>
@@ -87,7 +115,25 @@ namespace DalreNor
         /// </summary>
         private void LoadMediaFolder(string strFolder, bool blnRefresh)
         {
-            // TODO #6
+            if (!Directory.Exists(strFolder))
+            {
+                MsgBox.Show("The folder " + strFolder + " cannot be found.", "Media Folder", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+
+            if (!blnRefresh && string.Equals(strFolder, strLoadedMediaFolder, StringComparison.OrdinalIgnoreCase))
+            {
+                return;
+            }
+
+            imageListView1.SuspendLayout();
+            imageListView1.Items.Clear();
+            foreach (string strFile in Directory.GetFiles(strFolder).OrderBy(s => Path.GetFileName(s), StringComparer.OrdinalIgnoreCase))
+            {
+                imageListView1.Items.Add(strFile);
+            }
+            imageListView1.ResumeLayout();
+            strLoadedMediaFolder = strFolder;
         }
 
         /// <summary>
@@ -95,7 +141,25 @@ namespace DalreNor
         /// </summary>
         private void subAddMediaFolders()
         {
-            // TODO #6
+            // A folder that is unset or gone gives way to the program's media folder, which then
+            // heads the history, so the list is never empty.
+            Properties.Settings objSettings = Properties.Settings.Default;
+            if (string.IsNullOrEmpty(objSettings.MediaFolder) || !Directory.Exists(objSettings.MediaFolder))
+            {
+                objSettings.MediaFolder = clsGlobals.strMediaFolder;
+            }
+
+            if (!objSettings.MediaFolderHistory.Contains(objSettings.MediaFolder))
+            {
+                objSettings.MediaFolderHistory.Insert(0, objSettings.MediaFolder);
+            }
+
+            cmbMediaFolder.Items.Clear();
+            foreach (string strFolder in objSettings.MediaFolderHistory)
+            {
+                cmbMediaFolder.Items.Add(strFolder);
+            }
+            cmbMediaFolder.SelectedItem = objSettings.MediaFolder;
         }
 
         /// <summary>
@@ -148,27 +212,54 @@ namespace DalreNor
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            // TODO #4
+            clsGlobals.subSetFolders();
+
+            this.subAddMediaFolders();
+            this.LoadMediaFolder(cmbMediaFolder.Text, true);
+
+            // The canvas starts at the first resolution offered.
+            cmd1920x1080.Pressed = true;
+            this.subSetCanvas(1920, 1080);
+
+            // The background is selected first; its fields are filled once initialisation is over.
+            this.zone_Click(zoneContainer1, e);
+            clsGlobals.blnInitializing = false;
+            this.subRefreshZoneProperties(zoneContainer1.SelectedZone);
         }
 
+        /// <summary>
+        /// Selects the zone clicked (sender) and presses its toggle button.
+        /// </summary>
         private void zone_Click(object sender, EventArgs e)
         {
-            // TODO #4
+            Zone objZone = (Zone)sender;
+            string strButton = objZone == zoneContainer1 ? "togbZone0" : "togb" + objZone.Name;
+
+            this.subUnpressAll();
+            this.subToggleZone(this.FindControl(strButton) as ToggleButton, objZone);
         }
 
         private void zoneContainer1_Click(object sender, EventArgs e)
         {
-            // TODO #4
+            this.zone_Click(zoneContainer1, e);
         }
 
+        /// <summary>
+        /// A zone's toggle button selects the zone its Tag names.
+        /// </summary>
         private void togZone_Click(object sender, EventArgs e)
         {
-            // TODO #4
+            ToggleButton toggle = (ToggleButton)sender;
+            this.subUnpressAll();
+            this.subToggleZone(toggle, (Zone)this.FindControl(toggle.Tag.ToString()));
         }
 
+        /// <summary>
+        /// The property grid shows the selected zone.
+        /// </summary>
         private void zone_SelectedItemChanged(object sender, EventArgs e)
         {
-            // TODO #4
+            propertyGrid1.SelectedObject = zoneContainer1.SelectedZone;
         }
 
         private void MediaZoneSchedulerRibbonGroup_DialogLauncherButtonClick(object sender, EventArgs e)
