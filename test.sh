@@ -6,7 +6,7 @@ dotnet build DalreNor.sln -c Release -nologo -v q || exit 1
 export MONO_IOMAP=all
 log=$(mktemp)
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Release/Tests.dll -noshadow | tee "$log"
+xvfb-run -a mono "$runner" tests/bin/Release/Tests.dll -noshadow -parallel none | tee "$log"
 status=$?
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -1)
 total=$(echo "$summary" | sed 's/Total: \([0-9]*\).*/\1/')

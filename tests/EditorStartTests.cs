@@ -22,6 +22,7 @@ namespace Tests
             File.WriteAllText(Path.Combine(Root, "Media", "b-welcome.png"), "");
             File.WriteAllText(Path.Combine(Root, "Media", "a-promo.png"), "");
             clsGlobals.strApplicationFolder = Root;
+            DalreNor.Properties.Settings.Default.MediaFolder = "";
             form = Program.MainForm = new frmMain();
             form.Show();
             Application.DoEvents();

@@ -155,6 +155,99 @@ namespace DalreNor
             get { return base.BackColor; }
             set { base.BackColor = value.A < 255 ? SystemColors.Window : value; }
         }
+
+        /// <summary>
+        /// The line, in LineColor, that shows where the rows or files dragged over the list will go.
+        /// It takes drops as the list does, so the pointer resting on it changes nothing. It is hidden
+        /// by moving it above the list, since a window shown during a drag is not drawn under Mono.
+        /// </summary>
+        private readonly Panel pnlInsertionLine = new Panel { Height = 2, Top = -10, AllowDrop = true };
+
+        public clsListview()
+        {
+            pnlInsertionLine.DragOver += (s, e) => OnDragOver(e);
+            pnlInsertionLine.DragDrop += (s, e) => OnDragDrop(e);
+            Controls.Add(pnlInsertionLine);
+        }
+
+        /// <summary>The row a drop goes before (Items.Count: after the last), or -1 when nothing is dragged over the list.</summary>
+        public int InsertionIndex { get; private set; } = -1;
+
+        /// <summary>
+        /// With AllowReorder, dragging rows carries the list itself, so only this list moves them.
+        /// </summary>
+        protected override void OnItemDrag(ItemDragEventArgs e)
+        {
+            base.OnItemDrag(e);
+            if (AllowReorder)
+            {
+                DoDragDrop(new DataObject(typeof(clsListview).FullName, this), DragDropEffects.Move);
+            }
+        }
+
+        protected override void OnDragEnter(DragEventArgs e)
+        {
+            base.OnDragEnter(e);
+            this.subDragOver(e);
+        }
+
+        protected override void OnDragOver(DragEventArgs e)
+        {
+            base.OnDragOver(e);
+            this.subDragOver(e);
+        }
+
+        /// <summary>
+        /// The list's own rows move and files are copied; the line goes above the row nearest the
+        /// pointer, or below the last row.
+        /// </summary>
+        private void subDragOver(DragEventArgs e)
+        {
+            if (e.Data.GetData(typeof(clsListview).FullName) == this)
+            {
+                e.Effect = DragDropEffects.Move;
+            }
+            else if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+                this.subHideInsertionLine();
+                return;
+            }
+
+            int intY = PointToClient(new Point(e.X, e.Y)).Y;
+            int intIndex = 0;
+            while (intIndex < Items.Count && GetItemRect(intIndex).Top + GetItemRect(intIndex).Height / 2 < intY)
+            {
+                intIndex++;
+            }
+
+            InsertionIndex = intIndex;
+            if (Items.Count > 0)
+            {
+                pnlInsertionLine.BackColor = LineColor;
+                pnlInsertionLine.SetBounds(0, intIndex < Items.Count ? GetItemRect(intIndex).Top - 1 : GetItemRect(Items.Count - 1).Bottom - 1, ClientSize.Width, 2);
+                pnlInsertionLine.BringToFront();
+                // a drag runs its own message loop: the line is drawn at once
+                pnlInsertionLine.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Takes the line off once a drag has dropped or left the list (not when it only passed onto
+        /// the line itself).
+        /// </summary>
+        public void subHideInsertionLine(bool blnDropped = true)
+        {
+            if (blnDropped || !ClientRectangle.Contains(PointToClient(Control.MousePosition)))
+            {
+                pnlInsertionLine.Top = -10;
+                InsertionIndex = -1;
+            }
+        }
     }
 
     /// <summary>
@@ -294,7 +387,22 @@ namespace DalreNor
             /// </summary>
             public void LoadEvent()
             {
-                // TODO #7
+                // The "Event" section as frmEventsManager writes it: the command after a fixed
+                // "@@@" prefix, and PortSetting as flow control, baud, parity, data bits and stop
+                // bits with each "None" written as "N" (kept so here).
+                IniFile objIni = new IniFile(Filename);
+                string strCommand = objIni.IniReadValue("Event", "CmdString");
+                CommandString = strCommand.StartsWith("@@@") ? strCommand.Substring(3) : strCommand;
+                CommandStringDisplay = CommandString;
+                CommPort = objIni.IniReadValue("Event", "CommPort");
+                Comment = objIni.IniReadValue("Event", "Comment");
+                string[] strPort = objIni.IniReadValue("Event", "PortSetting").Split(',');
+                Func<int, string> strField = i => i < strPort.Length ? strPort[i].Trim() : string.Empty;
+                FlowControl = strField(0);
+                Baud = strField(1);
+                Parity = strField(2);
+                DataBits = strField(3);
+                StopBits = strField(4);
             }
         }
     }

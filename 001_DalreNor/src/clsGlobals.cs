@@ -125,11 +125,88 @@ namespace DalreNor
         }
 
         /// <summary>
-        /// Length of a video or audio file in whole seconds.
+        /// Length of a video or audio file in whole seconds, read from the file's own header:
+        /// WAV (its format and data chunks) and MP3 (the first frame header, with a Xing/Info
+        /// frame count when there is one). 0 for other files and for a file that cannot be read.
         /// </summary>
         public static int intGetVideoDuration(string strFilename)
         {
-            return 0; // TODO #7
+            try
+            {
+                using (FileStream fs = File.OpenRead(strFilename))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    byte[] bytHead = br.ReadBytes(12);
+                    string strHead = System.Text.Encoding.ASCII.GetString(bytHead);
+                    if (strHead.StartsWith("RIFF") && strHead.EndsWith("WAVE"))
+                    {
+                        // chunks of a 4-letter id, a little-endian size and the data, padded to even
+                        int intBytesPerSecond = 0;
+                        while (fs.Position + 8 <= fs.Length)
+                        {
+                            string strId = System.Text.Encoding.ASCII.GetString(br.ReadBytes(4));
+                            long lngSize = br.ReadUInt32();
+                            if (strId == "fmt ")
+                            {
+                                intBytesPerSecond = BitConverter.ToInt32(br.ReadBytes(12), 8);
+                                lngSize -= 12;
+                            }
+                            else if (strId == "data")
+                            {
+                                return intBytesPerSecond <= 0 ? 0 : (int)Math.Round(Math.Min(lngSize, fs.Length - fs.Position) / (double)intBytesPerSecond);
+                            }
+                            fs.Position += lngSize + (lngSize & 1);
+                        }
+                        return 0;
+                    }
+
+                    if (!string.Equals(Path.GetExtension(strFilename), ".mp3", StringComparison.OrdinalIgnoreCase))
+                    {
+                        return 0;
+                    }
+
+                    // an ID3v2 tag ("ID3", version, flags, then a size of 4 x 7 bits) comes first
+                    long lngStart = 0;
+                    if (strHead.StartsWith("ID3") && bytHead.Length >= 10)
+                    {
+                        lngStart = 10 + (bytHead[6] << 21 | bytHead[7] << 14 | bytHead[8] << 7 | bytHead[9]) + ((bytHead[5] & 0x10) != 0 ? 10 : 0);
+                    }
+                    fs.Position = lngStart;
+                    byte[] b = br.ReadBytes(4096);
+                    for (int i = 0; i + 4 <= b.Length; i++)
+                    {
+                        // frame sync, version (3 MPEG1, 2 MPEG2, 0 MPEG2.5), layer III, bitrate, sample rate
+                        int intVersion = (b[i + 1] >> 3) & 3, intBitrate = b[i + 2] >> 4, intRate = (b[i + 2] >> 2) & 3;
+                        if (b[i] != 0xFF || (b[i + 1] & 0xE0) != 0xE0 || intVersion == 1 || ((b[i + 1] >> 1) & 3) != 1 || intBitrate == 0 || intBitrate == 15 || intRate == 3)
+                        {
+                            continue;
+                        }
+
+                        bool blnMpeg1 = intVersion == 3, blnMono = (b[i + 3] >> 6) == 3;
+                        int intKbps = (blnMpeg1 ? new[] { 0, 32, 40, 48, 56, 64, 80, 96, 112, 128, 160, 192, 224, 256, 320 } : new[] { 0, 8, 16, 24, 32, 40, 48, 56, 64, 80, 96, 112, 128, 144, 160 })[intBitrate];
+                        int intSampleRate = new[] { 44100, 48000, 32000 }[intRate] >> (blnMpeg1 ? 0 : intVersion == 2 ? 1 : 2);
+                        int intXing = i + 4 + (blnMpeg1 ? (blnMono ? 17 : 32) : (blnMono ? 9 : 17));
+                        string strXing = intXing + 12 <= b.Length ? System.Text.Encoding.ASCII.GetString(b, intXing, 4) : string.Empty;
+                        if ((strXing == "Xing" || strXing == "Info") && (b[intXing + 7] & 1) != 0)
+                        {
+                            // a VBR file gives its frame count; a frame holds 1152 (MPEG1) or 576 samples
+                            long lngFrames = (long)b[intXing + 8] << 24 | (long)b[intXing + 9] << 16 | (long)b[intXing + 10] << 8 | b[intXing + 11];
+                            return (int)Math.Round(lngFrames * (blnMpeg1 ? 1152 : 576) / (double)intSampleRate);
+                        }
+
+                        // a constant bitrate: the audio bytes over the bytes per second, less an ID3v1 tag
+                        fs.Position = Math.Max(0, fs.Length - 128);
+                        long lngBytes = fs.Length - lngStart - i - (System.Text.Encoding.ASCII.GetString(br.ReadBytes(3)) == "TAG" ? 128 : 0);
+                        return (int)Math.Round(lngBytes * 8 / (intKbps * 1000.0));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                subSaveLog("An error occurred reading the length of " + strFilename + ": " + ex.Message);
+            }
+
+            return 0;
         }
 
         public static string strEncryptMD5(string strText)

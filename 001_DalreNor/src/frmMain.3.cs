@@ -137,6 +137,8 @@ namespace DalreNor
                 {
                     return;
                 }
+
+                this.subPreviewTick();
             }
             catch (Exception ex)
             {
@@ -360,7 +362,11 @@ namespace DalreNor
                 string encodedPath = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(objlvZone.SelectedItems[i].Tag.ToString()));
                 encodedPath = encodedPath.Replace("/", "-");  // encoding string with a / corrupts the collection
                 paths.Add(encodedPath);
-                cllClipboardData.Add(objlvZone.SelectedItems[i].Tag.ToString(), objlvZone.SelectedItems[i].SubItems[3].Text);
+                // a path selected twice (two blanks) keeps the settings of its first row
+                if (cllClipboardData.GetItem(objlvZone.SelectedItems[i].Tag.ToString()) == null)
+                {
+                    cllClipboardData.Add(objlvZone.SelectedItems[i].Tag.ToString(), objlvZone.SelectedItems[i].SubItems[3].Text);
+                }
             }
 
             if (paths.Count != 0)
@@ -394,7 +400,11 @@ namespace DalreNor
                 string encodedPath = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(objlvZone.SelectedItems[i].Tag.ToString()));
                 encodedPath = encodedPath.Replace("/", "-");  // encoding string with a / corrupts the collection
                 paths.Add(encodedPath);
-                cllClipboardData.Add(objlvZone.SelectedItems[i].Tag.ToString(), objlvZone.SelectedItems[i].SubItems[3].Text);
+                // a path selected twice (two blanks) keeps the settings of its first row
+                if (cllClipboardData.GetItem(objlvZone.SelectedItems[i].Tag.ToString()) == null)
+                {
+                    cllClipboardData.Add(objlvZone.SelectedItems[i].Tag.ToString(), objlvZone.SelectedItems[i].SubItems[3].Text);
+                }
             }
 
             if (paths.Count != 0)

@@ -335,6 +335,10 @@ namespace DalreNor
             this.cmdInstantCommand.Text = "Instant Command";
             this.cmdInstantCommand.Click += new System.EventHandler(this.cmdInstantCommand_Click);
             // 
+            // cmdSave
+            // 
+            this.cmdSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
             // formFrameSkinner
             // 
             this.formFrameSkinner.Form = this;
@@ -345,7 +349,7 @@ namespace DalreNor
             // 
             // timer1
             // 
-            this.timer1.Interval = 1000;
+            this.timer1.Interval = 50;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // statusBar2
@@ -750,6 +754,21 @@ namespace DalreNor
             this.cmdTrafficManager.Location = new System.Drawing.Point(45, 2);
             this.cmdTrafficManager.Name = "cmdTrafficManager";
             this.cmdTrafficManager.ScreenTip.Caption = "Traffic Manager";
+            // 
+            // the View tab's Variables filter, and the canvas and zones as drop targets for media
+            // 
+            this.cmdMediaPaneVariables.Click += new System.EventHandler(this.variablesToolStripMenuItem_Click);
+            this.zoneContainer1.AllowDrop = true;
+            this.zone1.AllowDrop = true;
+            this.zone1.DragEnter += new System.Windows.Forms.DragEventHandler(this.zoneContainer1_DragEnter);
+            this.zone2.AllowDrop = true;
+            this.zone2.DragEnter += new System.Windows.Forms.DragEventHandler(this.zoneContainer1_DragEnter);
+            this.zone3.AllowDrop = true;
+            this.zone3.DragEnter += new System.Windows.Forms.DragEventHandler(this.zoneContainer1_DragEnter);
+            this.zone4.AllowDrop = true;
+            this.zone4.DragEnter += new System.Windows.Forms.DragEventHandler(this.zoneContainer1_DragEnter);
+            this.zone5.AllowDrop = true;
+            this.zone5.DragEnter += new System.Windows.Forms.DragEventHandler(this.zoneContainer1_DragEnter);
         }
     }
 }

@@ -156,21 +156,17 @@ namespace Elegant.Ui
 
 	public class Slider : WF.TrackBar
 	{
+		/// <summary>The base event is followed (Mono's TrackBar raises it without calling OnValueChanged).</summary>
 		public Slider()
 		{
 			AutoSize = false;
+			base.ValueChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, new SliderValueChangedEventArgs()); };
 		}
 
 		public string Id { get; set; }
 		public new TickStyle TickStyle { get { return (TickStyle)base.TickStyle; } set { base.TickStyle = (WF.TickStyle)value; } }
 
 		public new event SliderValueChangedEventHandler ValueChanged;
-
-		protected override void OnValueChanged(EventArgs e)
-		{
-			base.OnValueChanged(e);
-			if (ValueChanged != null) ValueChanged(this, new SliderValueChangedEventArgs());
-		}
 	}
 
 	public class TabPage : WF.TabPage

@@ -25,6 +25,30 @@ namespace Elegant.Ui
 		public WF.TextImageRelation TextImageRelation { get; set; }
 		public bool WordWrap { get; set; }
 
+		/// <summary>As in Windows Forms, an ampersand underlines the next letter, and Alt and that letter click.</summary>
+		public bool UseMnemonic { get; set; } = true;
+
+		/// <summary>The width a face needs: small, for its image and its text on one line; large, for its
+		/// longest word (its whole text when the arrow takes the second line).</summary>
+		internal int FaceWidth(bool blnLarge)
+		{
+			WF.TextFormatFlags enmFlags = WF.TextFormatFlags.SingleLine | WF.TextFormatFlags.NoPadding | (UseMnemonic ? 0 : WF.TextFormatFlags.NoPrefix);
+			int intText = 0;
+			foreach (string strPart in blnLarge && !ShowArrow ? (Text ?? "").Split(' ') : new[] { Text ?? "" })
+			{
+				intText = Math.Max(intText, WF.TextRenderer.MeasureText(strPart, Font, Size.Empty, enmFlags).Width);
+			}
+			if (blnLarge) return intText + 8;
+			return 9 + (SmallImages.First != null || LargeImages.First != null ? 19 : 0) + intText + (ShowArrow ? 10 : 0);
+		}
+
+		protected override bool ProcessMnemonic(char charCode)
+		{
+			if (!UseMnemonic || !Enabled || !Visible || ModifierKeys != WF.Keys.Alt || !IsMnemonic(charCode, Text)) return false;
+			OnClick(EventArgs.Empty);
+			return true;
+		}
+
 		/// <summary>True while the face is drawn pushed in (pressed toggles, open drop-downs).</summary>
 		protected virtual bool ShowPressed { get { return false; } }
 		protected virtual bool ShowArrow { get { return false; } }
@@ -69,7 +93,7 @@ namespace Elegant.Ui
 			}
 			int intArrow = ShowArrow ? 10 : 0;
 			Rectangle rctText;
-			WF.TextFormatFlags enmFlags = WF.TextFormatFlags.EndEllipsis | WF.TextFormatFlags.NoPrefix | WF.TextFormatFlags.NoPadding;
+			WF.TextFormatFlags enmFlags = WF.TextFormatFlags.EndEllipsis | WF.TextFormatFlags.NoPadding | (UseMnemonic ? 0 : WF.TextFormatFlags.NoPrefix);
 			if (blnLarge)
 			{
 				int intSize = Math.Min(32, rct.Height - 30);
@@ -92,8 +116,8 @@ namespace Elegant.Ui
 					intX += intSize + 3;
 				}
 				rctText = new Rectangle(intX, rct.Y, rct.Right - intX - intArrow - 2, rct.Height);
-				// Text that does not fit beside an image is left out (icon-only buttons).
-				if (img != null && WF.TextRenderer.MeasureText(Text ?? "", Font, Size.Empty, enmFlags).Width > rctText.Width + 2) rctText = Rectangle.Empty;
+				// In a button group (a row of icons) text that does not fit beside the image is left out.
+				if (img != null && Parent is ButtonGroup && FaceWidth(false) > rct.Width + 4) rctText = Rectangle.Empty;
 				if (intArrow > 0) DrawArrow(g, rct.Right - 7, rct.Y + rct.Height / 2);
 			}
 			if (!rctText.IsEmpty) WF.TextRenderer.DrawText(g, Text, Font, rctText, Enabled ? ForeColor : SystemColors.GrayText, enmFlags);

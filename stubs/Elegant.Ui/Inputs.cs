@@ -66,12 +66,17 @@ namespace Elegant.Ui
 			ctlEditor.KeyUp += (s, e) => OnKeyUp(e);
 		}
 
+		/// <summary>The narrowest the editor may be (a numeric editor shows its Maximum).</summary>
+		internal virtual int MinimumEditorWidth { get { return 0; } }
+
+		/// <summary>The editor sits at the right; the control widens so that it cuts neither the label nor the editor.</summary>
 		protected override void OnLayout(WF.LayoutEventArgs levent)
 		{
 			base.OnLayout(levent);
 			if (_ctlEditor == null) return;
-			int intLeft = SmallImages.First != null ? 19 : 0;
-			int intWidth = _intEditorWidth > 0 ? Math.Min(_intEditorWidth, Width - intLeft) : Math.Max(0, Width - intLeft - LabelWidth);
+			int intLeft = Padding.Left + (SmallImages.First != null ? 19 : 0);
+			int intWidth = _intEditorWidth > 0 ? Math.Max(_intEditorWidth, MinimumEditorWidth) : Math.Max(0, Width - intLeft - LabelWidth);
+			if (Width < intLeft + LabelWidth + intWidth) Width = intLeft + LabelWidth + intWidth;
 			LabelControl.SetBounds(intLeft, 0, Width - intLeft - intWidth, Height);
 			_ctlEditor.SetBounds(Width - intWidth, 0, intWidth, Height);
 			_ctlEditor.Top = Math.Max(0, (Height - _ctlEditor.Height) / 2);
@@ -223,7 +228,9 @@ namespace Elegant.Ui
 		}
 
 		public decimal Minimum { get { return _updEditor.Minimum; } set { _updEditor.Minimum = value; } }
-		public decimal Maximum { get { return _updEditor.Maximum; } set { _updEditor.Maximum = value; } }
+		public decimal Maximum { get { return _updEditor.Maximum; } set { _updEditor.Maximum = value; PerformLayout(); } }
+
+		internal override int MinimumEditorWidth { get { return WF.TextRenderer.MeasureText(Maximum.ToString(), Font).Width + 26; } }
 		public bool ReadOnly { get { return _updEditor.ReadOnly; } set { _updEditor.ReadOnly = value; } }
 		public FontStyle BannerTextStyle { get; set; }
 		public Image EditorImage { get; set; }

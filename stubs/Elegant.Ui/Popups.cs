@@ -1,6 +1,7 @@
 // Stand-in replacement for the third-party ribbon library Elegant.Ui, written for this project:
 // the popups (menus, context menu, application menu). A popup stacks its items in a column and
-// opens in a Windows Forms drop-down that closes on a click outside it or on a button inside it.
+// opens in a Windows Forms drop-down that closes on a click outside it or on a button inside it,
+// and is disposed with the form (or popup) it was opened from.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,10 +9,11 @@ using WF = System.Windows.Forms;
 
 namespace Elegant.Ui
 {
-	public class Popup : WF.Control, ISupportInitialize
+	public class Popup : WF.Control, ISupportInitialize, WF.IMessageFilter
 	{
 		private WF.ToolStripDropDown _ddHost;
 		private WF.ToolStripControlHost _tshHost;
+		private WF.Control _ctlRoot;
 
 		/// <summary>Controls placed above and below the items (a gallery's grid, the application menu's buttons).</summary>
 		internal WF.Control Head;
@@ -45,9 +47,23 @@ namespace Elegant.Ui
 				_tshHost = new WF.ToolStripControlHost(this) { AutoSize = false, Margin = WF.Padding.Empty, Padding = WF.Padding.Empty };
 				_ddHost = new WF.ToolStripDropDown { Padding = new WF.Padding(1) };
 				_ddHost.Items.Add(_tshHost);
-				_ddHost.Closed += (s, e) => { if (_ddHost.Tag is WF.Control) ((WF.Control)_ddHost.Tag).Invalidate(); };
+				_ddHost.Closed += (s, e) =>
+				{
+					WF.Application.RemoveMessageFilter(this);
+					if (_ddHost != null && _ddHost.Tag is WF.Control) ((WF.Control)_ddHost.Tag).Invalidate();
+				};
 			}
 			_ddHost.Tag = ctlOwner;
+			// The form or popup holding the owner disposes the popup (a drop-down raises no Disposed under Mono).
+			WF.Control ctlRoot = ctlOwner;
+			while (ctlRoot.Parent != null && !(ctlRoot is Popup)) ctlRoot = ctlRoot.Parent;
+			if (_ctlRoot != ctlRoot)
+			{
+				_ctlRoot = ctlRoot;
+				ctlRoot.Disposed += (s, e) => { if (s == _ctlRoot) Dispose(); };
+			}
+			WF.Application.RemoveMessageFilter(this);
+			WF.Application.AddMessageFilter(this);
 			_tshHost.Size = Size = Arrange();
 			_ddHost.Show(ctlOwner, ptLocation);
 			// Items report their visibility only once the popup shows, so the column is arranged again.
@@ -58,6 +74,28 @@ namespace Elegant.Ui
 		internal void ClosePopup()
 		{
 			if (_ddHost != null) _ddHost.Close();
+		}
+
+		/// <summary>A mouse button pressed outside the popup and the popups opened from it closes it, as it
+		/// closes a menu; pressed on the ribbon control that opened it, it only closes it.</summary>
+		public bool PreFilterMessage(ref WF.Message m)
+		{
+			if (!IsOpen || Array.IndexOf(new[] { 0x201, 0x204, 0x207, 0xA1, 0xA4, 0xA7 }, m.Msg) < 0) return false;
+			WF.Control ctl = WF.Control.FromHandle(m.HWnd);
+			bool blnOwner = ctl is Control && ctl == _ddHost.Tag;
+			while (ctl != null && ctl != _ddHost) ctl = ctl.Parent ?? (ctl is WF.ToolStripDropDown ? ctl.Tag as WF.Control : null);
+			if (ctl == null) ClosePopup();
+			return blnOwner;
+		}
+
+		/// <summary>The drop-down goes with the popup (controls outside a form are not disposed with it).</summary>
+		protected override void Dispose(bool disposing)
+		{
+			WF.ToolStripDropDown ddHost = _ddHost;
+			_ddHost = null;
+			WF.Application.RemoveMessageFilter(this);
+			base.Dispose(disposing);
+			if (disposing && ddHost != null) ddHost.Dispose();
 		}
 
 		/// <summary>Stacks the head, the visible items and the foot; returns the popup's size.</summary>

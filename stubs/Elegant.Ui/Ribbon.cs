@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using WF = System.Windows.Forms;
 
 namespace Elegant.Ui
@@ -187,6 +188,26 @@ namespace Elegant.Ui
 			BackColor = Color.FromArgb(245, 248, 252);
 		}
 
+		/// <summary>The shown groups stand side by side in the order they were added.</summary>
+		protected override void OnLayout(WF.LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			if (!Visible) return;
+			int intX = 1;
+			foreach (WF.Control ctlGroup in Controls)
+			{
+				if (!(ctlGroup is RibbonGroup) || !ctlGroup.Visible) continue;
+				ctlGroup.Left = intX;
+				intX = ctlGroup.Right;
+			}
+		}
+
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			if (Visible) PerformLayout();
+		}
+
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged(e);
@@ -266,16 +287,18 @@ namespace Elegant.Ui
 		}
 
 		/// <summary>Controls the designer left without a height (on pages never shown at design
-		/// time) flow into columns: large buttons fill a column, small controls stack.</summary>
+		/// time) or placed beyond the group's width flow into columns: large buttons fill a column,
+		/// small controls stack, small buttons as wide as their text. Controls placed over one on
+		/// their left move right (with those beyond them), and the group grows to hold them all.</summary>
 		protected override void OnLayout(WF.LayoutEventArgs levent)
 		{
 			base.OnLayout(levent);
-			bool blnUnplaced = false;
-			foreach (WF.Control ctlItem in Controls) blnUnplaced |= ctlItem.Height == 0;
-			if (!blnUnplaced || _blnFlowing) return;
+			if (_blnFlowing) return;
 			_blnFlowing = true;
+			bool blnUnplaced = false;
+			foreach (WF.Control ctlItem in Controls) blnUnplaced |= ctlItem.Height == 0 || ctlItem.Right > Width;
 			int intX = 3, intY = 2, intColumn = 0;
-			foreach (WF.Control ctlItem in Controls)
+			foreach (WF.Control ctlItem in blnUnplaced ? Controls.Cast<WF.Control>() : new WF.Control[0])
 			{
 				Control ctlElegant = ctlItem as Control;
 				bool blnLarge = ctlElegant != null && ctlElegant.LargeImages.Images.Count > 0
@@ -287,10 +310,28 @@ namespace Elegant.Ui
 					intY = 2;
 					intColumn = 0;
 				}
-				ctlItem.SetBounds(intX, intY, ctlItem.Width, intHeight);
+				int intWidth = ctlItem is PushControl && !(ctlItem is Gallery) ? Math.Max(ctlItem.Width, ((PushControl)ctlItem).FaceWidth(intHeight >= 50)) : ctlItem.Width;
+				ctlItem.SetBounds(intX, intY, intWidth, intHeight);
 				intY += intHeight;
-				intColumn = Math.Max(intColumn, ctlItem.Width);
+				intColumn = Math.Max(intColumn, intWidth);
 			}
+			int intShift = 0, intRight = WF.TextRenderer.MeasureText(Text ?? "", Font).Width + 24;
+			List<WF.Control> lstDone = new List<WF.Control>();
+			foreach (WF.Control ctlItem in Controls.Cast<WF.Control>().OrderBy(c => c.Left).ToList())
+			{
+				ctlItem.Left += intShift;
+				foreach (WF.Control ctlLeft in lstDone)
+				{
+					if (ctlLeft.Left < ctlItem.Left && ctlLeft.Right + 2 > ctlItem.Left && ctlLeft.Top < ctlItem.Bottom && ctlItem.Top < ctlLeft.Bottom)
+					{
+						intShift += ctlLeft.Right + 2 - ctlItem.Left;
+						ctlItem.Left = ctlLeft.Right + 2;
+					}
+				}
+				lstDone.Add(ctlItem);
+				intRight = Math.Max(intRight, ctlItem.Right + 5);
+			}
+			if (Width < intRight) Width = intRight;
 			_blnFlowing = false;
 		}
 

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using DalreNor.Forms;
 
 namespace DalreNor.Controls
 {
@@ -8,6 +11,38 @@ namespace DalreNor.Controls
         {
             // Creates every child control; the public fields stay null until this runs.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the place, its temperature in the scale, wind and icon, and the first four days
+        /// of the forecast (whose highs and lows the service gives in Fahrenheit).
+        /// </summary>
+        public void subShowConditions(Conditions objNow, List<Conditions> lstDays, bool blnFahrenheit)
+        {
+            rtbCity.Text = objNow.City;
+            rtbTemp.Text = (blnFahrenheit ? objNow.TempF : objNow.TempC) + "°";
+            rtbWind.Text = objNow.Wind;
+            rtbIcon.ImageLocation = objNow.Icon;
+            RichEdit50[,] arrDays = { { rtbDay1, rtbDay1High, rtbDay1Low }, { rtbDay2, rtbDay2High, rtbDay2Low }, { rtbDay3, rtbDay3High, rtbDay3Low }, { rtbDay4, rtbDay4High, rtbDay4Low } };
+            PictureBox[] arrIcons = { picDay1, picDay2, picDay3, picDay4 };
+            for (int i = 0; i < arrIcons.Length; i++)
+            {
+                Conditions objDay = lstDays != null && i < lstDays.Count ? lstDays[i] : new Conditions();
+                arrDays[i, 0].Text = objDay.DayOfWeek;
+                arrDays[i, 1].Text = strTemperature(objDay.High, blnFahrenheit);
+                arrDays[i, 2].Text = strTemperature(objDay.Low, blnFahrenheit);
+                arrIcons[i].ImageLocation = objDay.Icon;
+            }
+        }
+
+        private static string strTemperature(string strFahrenheit, bool blnFahrenheit)
+        {
+            int intFahrenheit;
+            if (!int.TryParse(strFahrenheit, out intFahrenheit))
+            {
+                return string.Empty;
+            }
+            return (blnFahrenheit ? intFahrenheit : (int)Math.Round((intFahrenheit - 32) * 5 / 9.0)) + "°";
         }
     }
 }

@@ -283,7 +283,7 @@ namespace DalreNor.Forms
     /// </summary>
     public class ctrlFileExplorer : TreeView
     {
-        // TODO #7
+        // frmEventsManager uses only the tree's own nodes, SelectedNode and Select().
     }
 }
 

@@ -545,7 +545,7 @@ namespace DalreNor.Forms
                 subAddControl(strTemp1, string.Empty);
                 List<Conditions> info = new List<Conditions>();
                 info = clsWeather.GetForecast(strZipCode);
-                foreach (Conditions Day in info)
+                foreach (Conditions Day in info ?? new List<Conditions>())
                 {
                     string strDay = strFullDayName(Day.DayOfWeek) + ":  " + Day.Condition;
                     // Forecast highs and lows are taken as Fahrenheit and converted with integer
@@ -640,6 +640,9 @@ namespace DalreNor.Forms
             if (!string.IsNullOrEmpty(strURL))
             {
                 PictureBox picTemp = new PictureBox();
+                // Loaded at once: under Mono an asynchronous load can hold the connection that the
+                // next request of this thread waits for.
+                picTemp.WaitOnLoad = true;
                 picTemp.ImageLocation = strURL;
                 picTemp.SizeMode = PictureBoxSizeMode.StretchImage;
                 picTemp.Tag = strURL;

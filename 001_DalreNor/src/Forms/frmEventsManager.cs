@@ -234,7 +234,7 @@ namespace DalreNor.Forms
 			this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
-			this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+			this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.tableLayoutPanel1.Size = new System.Drawing.Size(290, 406);
 			this.tableLayoutPanel1.TabIndex = 6;
 			// 
@@ -738,7 +738,7 @@ namespace DalreNor.Forms
 		{
 			if ((string)(cmbLocalAddress.SelectedItem) == "Browse...") {
 				subBrowseForFolder();
-			} else {
+			} else if (cmbLocalAddress.SelectedItem != null) {
 				subLoadEvents(cmbLocalAddress.SelectedItem.ToString());
 			}
 		}

@@ -84,6 +84,26 @@ namespace DalreNor.Forms {
 			this.chkAmazon.Text = "Amazon";
 			this.chkAmazon.CheckedChanged += new System.EventHandler(this.chkSymbol_CheckedChanged);
 			// 
+			// chkDow
+			// 
+			this.chkDow.Location = new System.Drawing.Point(9, 91);
+			this.chkDow.Name = "chkDow";
+			this.chkDow.Size = new System.Drawing.Size(85, 23);
+			this.chkDow.TabIndex = 5;
+			this.chkDow.Tag = ".DJI";
+			this.chkDow.Text = "Dow Jones";
+			this.chkDow.CheckedChanged += new System.EventHandler(this.chkSymbol_CheckedChanged);
+			// 
+			// chkSP
+			// 
+			this.chkSP.Location = new System.Drawing.Point(9, 115);
+			this.chkSP.Name = "chkSP";
+			this.chkSP.Size = new System.Drawing.Size(75, 23);
+			this.chkSP.TabIndex = 7;
+			this.chkSP.Tag = ".INX";
+			this.chkSP.Text = "S&&P 500";
+			this.chkSP.CheckedChanged += new System.EventHandler(this.chkSymbol_CheckedChanged);
+			// 
 			// chkGM
 			// 
 			this.chkGM.Id = "3dee7029-fdab-4181-a110-d5a567e47336";
