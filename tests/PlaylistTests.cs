@@ -319,10 +319,15 @@ namespace Tests
         {
             Add(Zone(1), "a.png", "clock.png");
             Call("zone_Click", Zone(1), EventArgs.Empty);
-            using (Bitmap bmp = new Bitmap(64, 48)) bmp.Save(Path.Combine(strMedia, "a.png"));
+            using (Bitmap bmp = new Bitmap(64, 48))
+            {
+                using (Graphics g = Graphics.FromImage(bmp)) g.Clear(Color.Red);
+                bmp.Save(Path.Combine(strMedia, "a.png"));
+            }
             SelectRows(Zone(1), 0);
             Call("lvZone_DoubleClick", Zone(1).ListView, EventArgs.Empty);
-            Assert.Equal(new Size(64, 48), Zone(1).BackgroundImage.Size);
+            Bitmap imgShown = (Bitmap)Zone(1).BackgroundImage;
+            Assert.Equal(Color.Red.ToArgb(), imgShown.GetPixel(imgShown.Width / 2, imgShown.Height / 2).ToArgb());
 
             string strOpened = null;
             Answer(f =>

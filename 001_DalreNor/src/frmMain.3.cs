@@ -649,7 +649,7 @@ namespace DalreNor
             Properties.Settings.Default.MediaFolderHistory.Remove(selected);
             // Falls back to the first remaining history entry, so the history must not be empty
             // after the removal.
-            Properties.Settings.Default.MediaFolder = Properties.Settings.Default.MediaFolderHistory[0];
+            Properties.Settings.Default.MediaFolder = Properties.Settings.Default.MediaFolderHistory.Count > 0 ? Properties.Settings.Default.MediaFolderHistory[0] : string.Empty;
 
             this.subAddMediaFolders();
         }

@@ -163,6 +163,8 @@ namespace DalreNor
                 cmbMediaFolder.Items.Add(strFolder);
             }
             cmbMediaFolder.SelectedItem = objSettings.MediaFolder;
+            // the drop-down fits the folders before it first opens
+            this.cmbMediaFolder_DropDown(cmbMediaFolder, EventArgs.Empty);
         }
 
         private void frmMain_Load(object sender, EventArgs e)

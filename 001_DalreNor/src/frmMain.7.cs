@@ -209,7 +209,6 @@ namespace DalreNor
         private void imageListView1_ItemClick(object sender, ItemClickEventArgs e)
         {
             blnIsImageListViewItem = false;
-            intSelectedItemIndex = e.Item.Index;
             lblMedia.Text = e.Item.FileName;
             lblMedia.Tag = null;
         }
@@ -523,7 +522,7 @@ namespace DalreNor
             Zone objZone = zoneContainer1.SelectedZone;
             if (objZone.ListView.SelectedIndices.Count > 0)
             {
-                this.subShowInZone(objZone, objZone.MediaItemsList[objZone.ListView.SelectedIndices[0]]);
+                this.subPreviewItem(objZone, objZone.MediaItemsList[objZone.ListView.SelectedIndices[0]]);
             }
         }
 

@@ -140,17 +140,19 @@ namespace Elegant.Ui
 	public class ComboBoxItemCollection : IEnumerable
 	{
 		private readonly WF.ComboBox.ObjectCollection _colItems;
+		private readonly WF.ComboBox _cmbOwner; internal bool Silent;
 
 		internal ComboBoxItemCollection(WF.ComboBox cmbOwner)
 		{
-			_colItems = cmbOwner.Items;
+			_colItems = cmbOwner.Items; _cmbOwner = cmbOwner;
 		}
 
 		public int Count { get { return _colItems.Count; } }
 		public object this[int index] { get { return _colItems[index]; } }
 		public int Add(object item) { return _colItems.Add(item); }
 		public void AddRange(object[] items) { _colItems.AddRange(items); }
-		public void Insert(int index, object item) { _colItems.Insert(index, item); }
+		// Windows moves the selection with a shifted item and raises no event; Mono keeps the index.
+		public void Insert(int index, object item) { int i = _cmbOwner.SelectedIndex; _colItems.Insert(index, item); if (i >= index) { Silent = true; _cmbOwner.SelectedIndex = i + 1; Silent = false; } }
 		public void Clear() { _colItems.Clear(); }
 		public IEnumerator GetEnumerator() { return _colItems.GetEnumerator(); }
 	}
@@ -164,7 +166,7 @@ namespace Elegant.Ui
 		{
 			_colItems = new ComboBoxItemCollection(_cmbEditor);
 			SetEditor(_cmbEditor);
-			_cmbEditor.SelectedIndexChanged += (s, e) => OnSelectedIndexChanged(e);
+			_cmbEditor.SelectedIndexChanged += (s, e) => { if (!_colItems.Silent) OnSelectedIndexChanged(e); };
 			_cmbEditor.TextChanged += (s, e) => OnTextChanged(e);
 		}
 
