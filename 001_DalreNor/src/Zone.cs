@@ -79,6 +79,27 @@ namespace DalreNor
 
         public event SelectedItemChangedEventHandler SelectedItemChanged;
 
+        /// <summary>
+        /// Draws the container with its visible zones (Mono's DrawToBitmap draws the control alone).
+        /// </summary>
+        public new void DrawToBitmap(Bitmap bmp, Rectangle rctTarget)
+        {
+            base.DrawToBitmap(bmp, rctTarget);
+            for (int i = Controls.Count - 1; i >= 0; i--)
+            {
+                Control objChild = Controls[i];
+                if (objChild.Visible && objChild.Width > 0 && objChild.Height > 0)
+                {
+                    using (Bitmap bmpChild = new Bitmap(objChild.Width, objChild.Height))
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        objChild.DrawToBitmap(bmpChild, new Rectangle(0, 0, objChild.Width, objChild.Height));
+                        g.DrawImage(bmpChild, rctTarget.X + objChild.Left, rctTarget.Y + objChild.Top);
+                    }
+                }
+            }
+        }
+
         private Zone objSelectedZone;
 
         public Zone SelectedZone

@@ -22,6 +22,8 @@ namespace DalreNor.Controls
             rtbCity.Text = objNow.City;
             rtbTemp.Text = (blnFahrenheit ? objNow.TempF : objNow.TempC) + "°";
             rtbWind.Text = objNow.Wind;
+            // Icons load one at a time: a second address given while one loads would throw.
+            rtbIcon.WaitOnLoad = true;
             rtbIcon.ImageLocation = objNow.Icon;
             RichEdit50[,] arrDays = { { rtbDay1, rtbDay1High, rtbDay1Low }, { rtbDay2, rtbDay2High, rtbDay2Low }, { rtbDay3, rtbDay3High, rtbDay3Low }, { rtbDay4, rtbDay4High, rtbDay4Low } };
             PictureBox[] arrIcons = { picDay1, picDay2, picDay3, picDay4 };
@@ -31,6 +33,7 @@ namespace DalreNor.Controls
                 arrDays[i, 0].Text = objDay.DayOfWeek;
                 arrDays[i, 1].Text = strTemperature(objDay.High, blnFahrenheit);
                 arrDays[i, 2].Text = strTemperature(objDay.Low, blnFahrenheit);
+                arrIcons[i].WaitOnLoad = true;
                 arrIcons[i].ImageLocation = objDay.Icon;
             }
         }
