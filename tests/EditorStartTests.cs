@@ -30,6 +30,7 @@ namespace Tests
 
         public void Dispose()
         {
+            clsGlobals.blnSaved = true;
             form.Close();
             form.Dispose();
             Program.MainForm = null;

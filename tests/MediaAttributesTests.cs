@@ -35,6 +35,7 @@ namespace Tests
 
         public void Dispose()
         {
+            clsGlobals.blnSaved = true;
             form.Close();
             form.Dispose();
             Program.MainForm = null;

@@ -50,6 +50,7 @@ namespace Tests
             tmrWatch.Stop();
             // the next window starts in the program's own media folder again
             Settings().GetType().GetProperty("MediaFolder").SetValue(Settings(), "");
+            clsGlobals.blnSaved = true;
             form.Close();
             form.Dispose();
             Program.MainForm = null;

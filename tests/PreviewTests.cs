@@ -44,6 +44,7 @@ namespace Tests
         public void Dispose()
         {
             clsGlobals.blnPaused = false;
+            clsGlobals.blnSaved = true;
             form.Close();
             form.Dispose();
             Program.MainForm = null;

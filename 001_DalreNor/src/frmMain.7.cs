@@ -301,6 +301,7 @@ namespace DalreNor
         /// </summary>
         private void subAddMediaItemsToListview(Zone objZone, clsListview lv, bool blnRefresh)
         {
+            this.subSetUnsaved();
             int[] arrSelected = lv.SelectedIndices.Cast<int>().ToArray();
             blnFillingList = true;
             lv.BeginUpdate();

@@ -192,7 +192,11 @@ namespace DalreNor.Forms
             }
             else
             {
-                bmpCrawl.Save(strDestination, ImageFormat.Png);
+                // Saved through a stream: GDI+ opens a path itself, without the runtime's path mapping.
+                using (FileStream fs = new FileStream(strDestination, FileMode.Create))
+                {
+                    bmpCrawl.Save(fs, ImageFormat.Png);
+                }
                 bmpCrawl.Dispose();
             }
         }
