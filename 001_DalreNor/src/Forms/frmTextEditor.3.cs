@@ -452,22 +452,7 @@ namespace DalreNor.Forms
         /// </summary>
         private void subFitTextBox(RichEdit50 txtBox)
         {
-            string[] arrLines = txtBox.Text.Split('\n');
-            float sngWidth = 0;
-            using (Graphics g = txtBox.CreateGraphics())
-            {
-                foreach (string strLine in arrLines)
-                {
-                    sngWidth = Math.Max(sngWidth, g.MeasureString(strLine, txtBox.Font).Width);
-                }
-            }
-            txtBox.Size = new Size((int)sngWidth + txtBox.Font.Height, txtBox.Font.Height * arrLines.Length + txtBox.Font.Height / 4 + 2);
-            // A box that was too small for its text may have scrolled it; the whole text fits now.
-            int intStart = txtBox.SelectionStart;
-            int intLength = txtBox.SelectionLength;
-            txtBox.Select(0, 0);
-            txtBox.ScrollToCaret();
-            txtBox.Select(intStart, intLength);
+            clsEditorFunctions.subFitToText(txtBox);
             subSetDirty(true);
         }
 
@@ -560,18 +545,7 @@ namespace DalreNor.Forms
         /// </summary>
         private Color clrPickColor(Color clrStart)
         {
-            using (ColorDialog dlgColor = new ColorDialog())
-            {
-                dlgColor.Color = clrStart;
-                dlgColor.CustomColors = clsFunctions.intCustomColors();
-                if (dlgColor.ShowDialog(this) != DialogResult.OK)
-                {
-                    return Color.Empty;
-                }
-                Properties.Settings.Default.CustomColors = string.Join(",", dlgColor.CustomColors.Select(i => i.ToString()).ToArray());
-                Properties.Settings.Default.Save();
-                return dlgColor.Color;
-            }
+            return clsEditorFunctions.clrPickColor(this, clrStart);
         }
 
         /// <summary>
