@@ -221,11 +221,27 @@ namespace Tests
             Save();
 
             Click("cmdShareEmail_Click");
-            for (int i = 0; i < 100 && !(Directory.Exists(outbox) && Directory.GetFiles(outbox, "show.set", SearchOption.AllDirectories).Any()); i++)
-                Thread.Sleep(100);
-            String mail = Directory.GetDirectories(outbox).Single();
+            String mail = Mail(outbox, "show.set");
             Assert.StartsWith("Subject: Emailing: show.set", File.ReadAllText(Path.Combine(mail, "message.txt")));
             Assert.Subset(new HashSet<String>(Directory.GetFiles(mail).Select(Path.GetFileName)), new HashSet<String> { "show.set", "show.etmp", "a.png", "a.rtx", "b.png", "tune.mp3" });
+
+            // The next playlist's e-mail carries its own files alone.
+            Click("cmdNew_Click");
+            Call(form, "subAddToZone", new clsMediaItem { Filename = Media("c.png") }, Zone(1), -1);
+            clsGlobals.strSetPathAndFilename = Root + "\\Sets\\shop2.set";
+            Click("btnSave_Click");
+            Click("cmdShareEmail_Click");
+            Assert.Equal(new[] { "c.png", "message.txt", "shop2.etmp", "shop2.set" }, Directory.GetFiles(Mail(outbox, "shop2.set")).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal));
+        }
+
+        /// <summary>The outbox folder of the message carrying the set, once the mail client has copied all its attachments.</summary>
+        private static String Mail(String outbox, String set)
+        {
+            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+                foreach (String dir in Directory.Exists(outbox) ? Directory.GetDirectories(outbox) : new String[0])
+                    if (File.Exists(Path.Combine(dir, set)) && Directory.GetFiles(dir).Length > File.ReadAllLines(Path.Combine(dir, "message.txt")).Count(l => l.StartsWith("Attachment: ")))
+                        return dir;
+            return null;
         }
 
         [Fact]

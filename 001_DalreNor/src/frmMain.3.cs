@@ -800,6 +800,8 @@ namespace DalreNor
                 // subExportPlaylist reads.
                 frmExport.cmbDefaultSet.Text = clsGlobals.strSetPathAndFilename;
 
+                // The last e-mail's export is cleared first, so only this playlist is attached.
+                if (Directory.Exists(strSetFullPath + "MX5Player")) Directory.Delete(strSetFullPath + "MX5Player", true);
                 if (clsFunctions.subCreateFolders(strSetFullPath))
                 {
                     frmExport.subExportPlaylist(strSetFullPath, clsGlobals.strSetFilename);

@@ -163,6 +163,8 @@ namespace DalreNor
                 cmbMediaFolder.Items.Add(strFolder);
             }
             cmbMediaFolder.SelectedItem = objSettings.MediaFolder;
+            // kept for the next start
+            objSettings.Save();
             // the drop-down fits the folders before it first opens
             this.cmbMediaFolder_DropDown(cmbMediaFolder, EventArgs.Empty);
         }

@@ -763,9 +763,9 @@ namespace DalreNor.Forms
 						if (file.FileName.Length == 0)
 							file.FileName = "Select this folder";
 						// The dialog picks a folder through a placeholder file name that need not
-						// exist; everything before the last backslash is the folder, e.g.
+						// exist; everything before the last backslash or slash is the folder, e.g.
 						// "C:\Events\Select this folder" gives "C:\Events".
-						string strSelectedFolder = file.FileName.Substring(0, file.FileName.LastIndexOf("\\"));
+						string strSelectedFolder = file.FileName.Substring(0, file.FileName.LastIndexOfAny(new char[] { '\\', '/' }));
                         subLoadEvents(strSelectedFolder);
 						if (cmbLocalAddress.Items.Contains(strSelectedFolder))
 							cmbLocalAddress.Items.Remove(strSelectedFolder);
