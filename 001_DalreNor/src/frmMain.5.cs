@@ -163,7 +163,8 @@ namespace DalreNor
                 cmbMediaFolder.Items.Add(strFolder);
             }
             cmbMediaFolder.SelectedItem = objSettings.MediaFolder;
-            // kept for the next start
+            // kept for the next start; the history, changed in place, is set again so that Mono saves it
+            objSettings.MediaFolderHistory = objSettings.MediaFolderHistory;
             objSettings.Save();
             // the drop-down fits the folders before it first opens
             this.cmbMediaFolder_DropDown(cmbMediaFolder, EventArgs.Empty);

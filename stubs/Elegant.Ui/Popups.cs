@@ -45,7 +45,7 @@ namespace Elegant.Ui
 			if (_ddHost == null)
 			{
 				_tshHost = new WF.ToolStripControlHost(this) { AutoSize = false, Margin = WF.Padding.Empty, Padding = WF.Padding.Empty };
-				_ddHost = new WF.ToolStripDropDown { Padding = new WF.Padding(1) };
+				_ddHost = new DropDown { Padding = new WF.Padding(1) };
 				_ddHost.Items.Add(_tshHost);
 				_ddHost.Closed += (s, e) =>
 				{
@@ -96,6 +96,17 @@ namespace Elegant.Ui
 			WF.Application.RemoveMessageFilter(this);
 			base.Dispose(disposing);
 			if (disposing && ddHost != null) ddHost.Dispose();
+		}
+
+		/// <summary>Mono holds a drop-down it has shown as the open menu until an item of it is clicked; one
+		/// disposed without that ends the program at the next click, so it lets go first.</summary>
+		private class DropDown : WF.ToolStripDropDown
+		{
+			protected override void Dispose(bool disposing)
+			{
+				if (disposing) OnItemClicked(new WF.ToolStripItemClickedEventArgs(null));
+				base.Dispose(disposing);
+			}
 		}
 
 		/// <summary>Stacks the head, the visible items and the foot; returns the popup's size.</summary>
