@@ -417,7 +417,7 @@ namespace Tests
             Assert.Equal(Color.Navy.ToArgb(), Get<Color>("clrBackground").ToArgb());
             txtOpened.Text = "Changed";
             Click("cmdSave_Click");
-            Assert.Single(Directory.GetFiles(strFolder));
+            Assert.Equal(new[] { "Text Image 1.dat", "Text Image 1.png" }, Directory.GetFiles(strFolder).Select(Path.GetFileName).OrderBy(f => f));
             Call("subOpenImage", strFile);
             Assert.Equal("Changed", Get<RichEdit50[]>("arrTextBoxes").Single().Text);
         }

@@ -181,12 +181,12 @@ namespace DalreNor
         /// <summary>
         /// True when the filter shows the file: All shows every media file, Crawls and Variables the
         /// images the crawl or variable editor saved with their .rtx or .var beside them. Those
-        /// companion files are no media and never show.
+        /// companion files, and the text editor's .dat, are no media and never show.
         /// </summary>
         private bool blnShownByFilter(string strFile)
         {
             string strExtension = Path.GetExtension(strFile).ToLower();
-            if (strExtension == ".rtx" || strExtension == ".var")
+            if (strExtension == ".rtx" || strExtension == ".var" || strExtension == ".dat")
             {
                 return false;
             }

@@ -9,19 +9,17 @@ namespace DalreNor.Forms
     using System.Drawing.Text;
     using System.IO;
     using System.Linq;
-    using System.Text;
     using System.Windows.Forms;
     using System.Xml.Linq;
 
     /// <summary>
     /// The text editor's document: the image size, its background (transparent, an image or a
     /// colour), a layer of drawn shapes and the text boxes on the canvas. The canvas shows it at
-    /// intZoom percent; the saved PNG holds it at 100% and carries the document itself in a tEXt
-    /// chunk, so that Open can make it editable again.
+    /// intZoom percent; the saved PNG holds it at 100% and the document itself goes beside it in
+    /// name.dat, so that Open can make it editable again.
     /// </summary>
     public partial class frmTextEditor
     {
-        private const string strPngTextKey = "DalreNor.TextImage";
         private const string strClipboardFormat = "DalreNor.TextBox";
 
         private string strCurrentFilename = string.Empty;
@@ -199,41 +197,22 @@ namespace DalreNor.Forms
         }
 
         /// <summary>
-        /// Writes the image as PNG, with the document in a tEXt chunk before IEND.
+        /// Writes the image as PNG and the document beside it in name.dat.
         /// </summary>
         private void subSaveImage(string strFilename)
         {
-            XElement xmlDocument = new XElement("TextImage",
+            // Through a stream: the media folder's path may be joined with backslashes.
+            using (Bitmap bmpImage = bmpRenderImage())
+            using (FileStream fs = File.Create(strFilename))
+            {
+                bmpImage.Save(fs, ImageFormat.Png);
+            }
+            new XElement("TextImage",
                 new XAttribute("Width", szImage.Width), new XAttribute("Height", szImage.Height),
                 new XAttribute("Background", enmBackground), new XAttribute("BackColor", clrBackground.ToArgb()),
                 new XAttribute("Image", strBackgroundFile),
                 new XElement("Drawing", Convert.ToBase64String(bytPng(bmpDrawing))),
-                arrTextBoxes.Reverse().Select(t => t.xmlSave(sngImageScale)));
-            byte[] bytImage;
-            using (Bitmap bmpImage = bmpRenderImage())
-            {
-                bytImage = bytPng(bmpImage);
-            }
-            byte[] bytText = Encoding.ASCII.GetBytes(strPngTextKey + "\0" + Convert.ToBase64String(Encoding.UTF8.GetBytes(xmlDocument.ToString())));
-            byte[] bytChunk = new byte[bytText.Length + 12];
-            bytChunk[0] = (byte)(bytText.Length >> 24);
-            bytChunk[1] = (byte)(bytText.Length >> 16);
-            bytChunk[2] = (byte)(bytText.Length >> 8);
-            bytChunk[3] = (byte)bytText.Length;
-            Encoding.ASCII.GetBytes("tEXt").CopyTo(bytChunk, 4);
-            bytText.CopyTo(bytChunk, 8);
-            uint intCrc = intPngCrc(bytChunk, 4, bytText.Length + 4);
-            for (int i = 0; i < 4; i++)
-            {
-                bytChunk[bytChunk.Length - 4 + i] = (byte)(intCrc >> (24 - 8 * i));
-            }
-            using (FileStream fs = File.Create(strFilename))
-            {
-                // The IEND chunk is the last 12 bytes.
-                fs.Write(bytImage, 0, bytImage.Length - 12);
-                fs.Write(bytChunk, 0, bytChunk.Length);
-                fs.Write(bytImage, bytImage.Length - 12, 12);
-            }
+                arrTextBoxes.Reverse().Select(t => t.xmlSave(sngImageScale))).Save(Path.ChangeExtension(strFilename, ".dat"));
             strCurrentFilename = strFilename;
             subAddToHistory(strFilename);
             subSetDirty(false);
@@ -250,46 +229,17 @@ namespace DalreNor.Forms
         }
 
         /// <summary>
-        /// The CRC-32 that closes a PNG chunk (over its type and data).
-        /// </summary>
-        private static uint intPngCrc(byte[] bytData, int intStart, int intLength)
-        {
-            uint intCrc = 0xFFFFFFFF;
-            for (int i = intStart; i < intStart + intLength; i++)
-            {
-                intCrc ^= bytData[i];
-                for (int k = 0; k < 8; k++)
-                {
-                    intCrc = (intCrc & 1) != 0 ? 0xEDB88320 ^ (intCrc >> 1) : intCrc >> 1;
-                }
-            }
-            return ~intCrc;
-        }
-
-        /// <summary>
         /// Opens an image. One saved by this editor gets its size, background, shapes and text
         /// boxes back and is saved over; any other picture becomes the background of a new image
         /// of its size, which Save writes as a new file.
         /// </summary>
         private void subOpenImage(string strFilename)
         {
-            byte[] bytFile = File.ReadAllBytes(strFilename);
-            XElement xmlDocument = null;
-            for (int i = 8; i + 12 <= bytFile.Length; )
-            {
-                int intLength = (bytFile[i] << 24) | (bytFile[i + 1] << 16) | (bytFile[i + 2] << 8) | bytFile[i + 3];
-                string strData = intLength > 0 && i + 8 + intLength <= bytFile.Length ? Encoding.ASCII.GetString(bytFile, i + 8, intLength) : string.Empty;
-                if (Encoding.ASCII.GetString(bytFile, i + 4, 4) == "tEXt" && strData.StartsWith(strPngTextKey + "\0"))
-                {
-                    xmlDocument = XElement.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(strData.Substring(strPngTextKey.Length + 1))));
-                    break;
-                }
-                i += intLength + 12;
-            }
-
+            string strDocument = Path.ChangeExtension(strFilename, ".dat");
+            XElement xmlDocument = File.Exists(strDocument) ? XElement.Load(strDocument) : null;
             if (xmlDocument == null)
             {
-                Image img = Image.FromStream(new MemoryStream(bytFile));
+                Image img = clsFunctions.ImageFromStream(strFilename);
                 subResetDocument(img.Size);
                 subSetBackgroundImage(img, strFilename);
             }
