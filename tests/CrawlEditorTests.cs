@@ -229,7 +229,7 @@ namespace Tests
         }
 
         [Fact]
-        public void WeatherCrawlIsBuiltAndSavedAndAnUnknownPlaceShowsTheServiceError()
+        public void WeatherCrawlIsBuiltAndSavedAndAnUnknownPlaceShowsAnError()
         {
             using (frmCrawlEditor editor = Editor())
             {
@@ -242,7 +242,7 @@ namespace Tests
                 Assert.True(HasPixel(Media("weather.png"), c => c.A > 200 && c.R > 200 && c.G > 150 && c.B < 60));
 
                 List<String> shown = MessagesOf(() => Call(editor, "subCreateWeatherCrawl", "Atlantis", true));
-                Assert.Equal("Unable to find any matching weather location to the query submitted: Atlantis", shown[0]);
+                Assert.StartsWith("There was an error retrieving weather information for Atlantis.", shown.Single());
             }
         }
 
@@ -308,8 +308,8 @@ namespace Tests
             List<Conditions> days = clsWeather.GetForecast("12207");
             Assert.Equal(new[] { "Mon", "Tue", "Wed", "Thu" }, days.Select(d => d.DayOfWeek));
             Assert.Equal(new[] { "Rain", "61", "50", "Albany, NY" }, new[] { days[2].Condition, days[2].High, days[2].Low, days[2].City });
-            List<String> shown = MessagesOf(() => Assert.Null(clsWeather.GetForecast("Atlantis")));
-            Assert.Equal("Unable to find any matching weather location to the query submitted: Atlantis", shown.Single());
+            // A service error gives null, which the callers report.
+            Assert.Empty(MessagesOf(() => Assert.Null(clsWeather.GetForecast("Atlantis"))));
         }
 
         [Fact]

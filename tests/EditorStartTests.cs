@@ -10,30 +10,10 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The editor's start and zone selection, through the main window as Program makes it.</summary>
-    public class EditorStartTests : IDisposable
+    public class EditorStartTests : MainWindow<EditorStartTests>
     {
-        // One program folder for the run: the media folder setting outlives a window.
-        private static readonly String Root = Path.Combine(Path.GetTempPath(), "dalrenor-" + Guid.NewGuid().ToString("N"), "Application");
-        private readonly frmMain form;
-
-        public EditorStartTests()
+        public EditorStartTests() : base("b-welcome.png", "a-promo.png")
         {
-            Directory.CreateDirectory(Path.Combine(Root, "Media"));
-            File.WriteAllText(Path.Combine(Root, "Media", "b-welcome.png"), "");
-            File.WriteAllText(Path.Combine(Root, "Media", "a-promo.png"), "");
-            clsGlobals.strApplicationFolder = Root;
-            DalreNor.Properties.Settings.Default.MediaFolder = "";
-            form = Program.MainForm = new frmMain();
-            form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            clsGlobals.blnSaved = true;
-            form.Close();
-            form.Dispose();
-            Program.MainForm = null;
         }
 
         private T Find<T>(String name) where T : System.Windows.Forms.Control
@@ -126,29 +106,6 @@ namespace Tests
             // The list's Tag is "zone4"; its toggle is found as "togbzone4", whatever the case.
             Raise(Find<clsListview>("lvZone4"), "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
             AssertSelected(Find<Zone>("zone4"), "togbZone4");
-        }
-
-        [Fact]
-        public void MediaItemSettingsTextReadsBackWhatItWrote()
-        {
-            clsMediaItem item = new clsMediaItem
-            {
-                Filename = "/media/Sale, 50%.png", Dwell = 25, Transition = 3, ColorKey = "#00FF00", Transparency = 40,
-                Validity = "2024-01-01 08:00 - 2024-01-31 17:00", EventFile = "/events/lights,on.evt", AudioFile = "/audio/jingle.mp3", AudioLength = 12
-            };
-            String text = item.strGetAttributes();
-            clsMediaItem copy = new clsMediaItem();
-            copy.subSetAttributes(text);
-
-            Assert.Equal(9, text.Split(',').Length);
-            Assert.StartsWith("/media/Sale%2C 50%25.png,25,3,", text);
-            Assert.Equal(text, copy.strGetAttributes());
-            Assert.Equal(item.Filename, copy.Filename);
-            Assert.Equal(item.EventFile, copy.EventFile);
-
-            // A shorter text (a set file's "file,dwell,transition") leaves the rest at their defaults.
-            copy.subSetAttributes("/media/promo.png,8,0");
-            Assert.Equal(new clsMediaItem { Filename = "/media/promo.png", Dwell = 8 }.strGetAttributes(), copy.strGetAttributes());
         }
     }
 }

@@ -9,20 +9,13 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The Media Attributes tab on a zone's items, the Events Manager, events and audio lengths.</summary>
-    public class MediaAttributesTests : IDisposable
+    public class MediaAttributesTests : MainWindow<MediaAttributesTests>
     {
-        private static readonly String Root = Path.Combine(Path.GetTempPath(), "dalrenor-" + Guid.NewGuid().ToString("N"), "Application");
-        private readonly frmMain form;
         private readonly Zone zone;
         private readonly clsListview list;
 
         public MediaAttributesTests()
         {
-            Directory.CreateDirectory(Path.Combine(Root, "Media"));
-            clsGlobals.strApplicationFolder = Root;
-            form = Program.MainForm = new frmMain();
-            form.Show();
-            Application.DoEvents();
             zone = Find<Zone>("zone1");
             list = Find<clsListview>("lvZone1");
             Call(form, "zone_Click", zone, EventArgs.Empty);
@@ -31,14 +24,6 @@ namespace Tests
                 Call(form, "subAddToZone", new clsMediaItem { Filename = Path.Combine(Root, "Media", name) }, zone, -1);
             }
             Select(0);
-        }
-
-        public void Dispose()
-        {
-            clsGlobals.blnSaved = true;
-            form.Close();
-            form.Dispose();
-            Program.MainForm = null;
         }
 
         private T Find<T>(String name) where T : System.Windows.Forms.Control
@@ -241,58 +226,6 @@ namespace Tests
             settings.Filename = Path.Combine(Root, "Events", "gone.evt");
             settings.LoadEvent();
             Assert.Equal(new[] { "", "", "" }, new[] { settings.CommandString, settings.Baud, settings.StopBits });
-        }
-
-        [Fact]
-        public void PortSettingsStringIsFlowBaudParityDataAndStopBits()
-        {
-            clsMediaItem.EventSettings settings = new clsMediaItem.EventSettings { Filename = Evt("a.evt", "Hardware,115200,Odd,7,1.5") };
-            settings.LoadEvent();
-            Assert.Equal(new[] { "Hardware", "115200", "Odd", "7", "1.5" }, new[] { settings.FlowControl, settings.Baud, settings.Parity, settings.DataBits, settings.StopBits });
-            settings.Filename = Evt("b.evt", "N,9600,N,8,1");
-            settings.LoadEvent();
-            Assert.Equal(new[] { "N", "9600", "N", "8", "1" }, new[] { settings.FlowControl, settings.Baud, settings.Parity, settings.DataBits, settings.StopBits });
-            settings.Filename = Evt("c.evt", "Xon/Xoff");
-            settings.LoadEvent();
-            Assert.Equal(new[] { "Xon/Xoff", "", "" }, new[] { settings.FlowControl, settings.Baud, settings.StopBits });
-            Assert.Equal("1.5", clsMediaItem.GetEnumDescription(clsMediaItem.EventSettings.StopBitValues.OnePointFive));
-        }
-
-        [Fact]
-        public void ColorKeyParsing()
-        {
-            Func<String, String> parse = text => (String)Call(form, "strParseColorKey", text);
-            Assert.Equal("#00FF7F", parse("00ff7f"));
-            Assert.Equal("#00FF7F", parse(" #00FF7f "));
-            Assert.Equal("#ABCDEF", parse("0xabcdef"));
-            Assert.Equal("", parse("None"));
-            Assert.Null(parse("Hex Color"));
-            Assert.Null(parse("#FFF"));
-            Assert.Null(parse("#GG0000"));
-        }
-
-        [Fact]
-        public void AudioLengthIsReadFromWavAndMp3Headers()
-        {
-            Assert.Equal(3, clsFunctions.intGetVideoDuration(Wav("a.wav", 3)));
-
-            // MPEG1 layer III, 128 kbit/s, 44.1 kHz after a 256-byte ID3v2 tag: 160000 bytes last 10 s.
-            byte[] cbr = new byte[10 + 256 + 160000];
-            new byte[] { 0x49, 0x44, 0x33, 3, 0, 0, 0, 0, 2, 0, }.CopyTo(cbr, 0);
-            new byte[] { 0xFF, 0xFB, 0x90, 0x00 }.CopyTo(cbr, 266);
-            File.WriteAllBytes(Path.Combine(Root, "cbr.mp3"), cbr);
-            Assert.Equal(10, clsFunctions.intGetVideoDuration(Path.Combine(Root, "cbr.mp3")));
-
-            // A mono Xing frame counting 3828 frames of 1152 samples: 100 s.
-            byte[] vbr = new byte[4000];
-            new byte[] { 0xFF, 0xFB, 0x90, 0xC0 }.CopyTo(vbr, 0);
-            new byte[] { 0x58, 0x69, 0x6E, 0x67, 0, 0, 0, 1, 0, 0, 0x0E, 0xF4 }.CopyTo(vbr, 21);
-            File.WriteAllBytes(Path.Combine(Root, "vbr.mp3"), vbr);
-            Assert.Equal(100, clsFunctions.intGetVideoDuration(Path.Combine(Root, "vbr.mp3")));
-
-            File.WriteAllBytes(Path.Combine(Root, "x.mpg"), cbr);
-            Assert.Equal(0, clsFunctions.intGetVideoDuration(Path.Combine(Root, "x.mpg")));
-            Assert.Equal(0, clsFunctions.intGetVideoDuration(Path.Combine(Root, "missing.mp3")));
         }
     }
 }

@@ -15,28 +15,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Playlist files (set and layout), New/Open/Save, closing, printing, export and import, and the Share commands.</summary>
-    public class PlaylistFilesTests : IDisposable
+    public class PlaylistFilesTests : MainWindow<PlaylistFilesTests>
     {
-        private static readonly String Root = Path.Combine(Path.GetTempPath(), "dalrenor-" + Guid.NewGuid().ToString("N"), "Application");
         private static readonly String SetFile = Root + "\\Sets\\show.set";
-        private readonly frmMain form;
-
-        public PlaylistFilesTests()
-        {
-            Directory.CreateDirectory(Path.Combine(Root, "Media"));
-            clsGlobals.strApplicationFolder = Root;
-            form = Program.MainForm = new frmMain();
-            form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            clsGlobals.blnSaved = true;
-            form.Close();
-            form.Dispose();
-            Program.MainForm = null;
-        }
 
         private static object Call(object target, String method, params object[] args)
         {

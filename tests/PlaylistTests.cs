@@ -282,6 +282,8 @@ namespace Tests
             Call("zone_Click", Zone(1), EventArgs.Empty);
             SelectRows(Zone(1), 1, 2);
             Click("CopyButton_Click");
+            // The clipboard carries each path in Base64, with '-' for '/'.
+            Assert.Equal(new[] { "b.png", "clock.png" }.Select(f => Path.Combine(strMedia, f)), Clipboard.GetFileDropList().Cast<string>().Select(p => Encoding.UTF8.GetString(Convert.FromBase64String(Path.GetFileName(p).Replace("-", "/")))));
 
             // Pasted after the first selected row, in the order copied.
             Call("zone_Click", Zone(2), EventArgs.Empty);
@@ -343,25 +345,6 @@ namespace Tests
             clsListview lv = Zone(1).ListView;
             Call("lvZone_Layout", lv, new LayoutEventArgs(lv, "Bounds"));
             Assert.Equal(lv.ClientSize.Width, lv.Columns.Cast<ColumnHeader>().Sum(c => c.Width));
-        }
-
-        [Fact]
-        public void ClipboardCarriesEachPathAsBase64WithDashesForSlashes()
-        {
-            // Five '?' hold a whole 3-byte group "???", which Base64 writes as "Pz8/".
-            clsMediaItem item = new clsMediaItem { Filename = Path.Combine(strMedia, "sale?????.png"), Dwell = 25, ColorKey = "#00FF00", Transparency = 40 };
-            Call("subAddToZone", item, Zone(5), -1);
-            Call("zone_Click", Zone(5), EventArgs.Empty);
-            Click("CopyButton_Click");
-
-            StringCollection paths = Clipboard.GetFileDropList();
-            string strEncoded = Path.GetFileName(paths[0]);
-            Assert.DoesNotContain("/", strEncoded);
-            Assert.Contains("Pz8-", strEncoded);
-            Assert.Equal(item.Filename, Encoding.UTF8.GetString(Convert.FromBase64String(strEncoded.Replace("-", "/"))));
-
-            Click("PasteDropDown_Click");
-            Assert.Equal(new[] { item.strGetAttributes(), item.strGetAttributes() }, Zone(5).MediaItemsList.Select(m => m.strGetAttributes()));
         }
 
         [Fact]

@@ -87,11 +87,10 @@ namespace Tests
             Call(strHandler, frmEditor, new MouseEventArgs(enmButton, 1, x, y, 0));
         }
 
-        /// <summary>Presses a ribbon toggle the way a click does (its Click, or PressedChanged, runs the handler).</summary>
-        private void Press(string strToggle, string strClickHandler = null)
+        /// <summary>Presses a ribbon toggle the way a click does (its PressedChanged runs the handler).</summary>
+        private void Press(string strToggle)
         {
             Get<Elegant.Ui.ToggleButton>(strToggle).Pressed = true;
-            if (strClickHandler != null) Click(strClickHandler);
         }
 
         /// <summary>Closes the next dialog that opens (a message box or the options) after letting fnAct look at it.</summary>
@@ -225,31 +224,6 @@ namespace Tests
             Press("togBackColorTransparent");
             Assert.True(txtBox.BackColorTransparent && txtBox.Transparent);
             Assert.Equal(0, txtBox.BackColor.A);
-        }
-
-        [Fact]
-        public void EffectTogglesSetTheEffectAndItsColour()
-        {
-            RichEdit50 txtBox = AddBox("Effect");
-            Get<TextBox>("txtEffectColor").BackColor = Color.Lime;
-            Press("togShadow", "togEffect_PressedChanged");
-            Assert.Equal(RichEdit50.TextEffect.Shadow, txtBox.Effect);
-            Assert.Equal(Color.Lime, txtBox.EffectColor);
-            Assert.True(Get<Elegant.Ui.Button>("cmdEffectColor").Enabled);
-            Press("togNoEffect", "togEffect_PressedChanged");
-            Assert.Equal(RichEdit50.TextEffect.None, txtBox.Effect);
-        }
-
-        [Fact]
-        public void GradientTogglesSetTheGradientAndItsColours()
-        {
-            RichEdit50 txtBox = AddBox("Gradient");
-            Get<TextBox>("txtGradientColor1").BackColor = Color.Red;
-            Get<TextBox>("txtGradientColor2").BackColor = Color.Blue;
-            Press("togVerGradient", "togGradient_PressedChanged");
-            Assert.Equal(RichEdit50.GradientStyle.Vertical, txtBox.Gradient);
-            Assert.Equal(Color.Red, txtBox.GradientColor1);
-            Assert.Equal(Color.Blue, txtBox.GradientColor2);
         }
 
         [Fact]

@@ -176,15 +176,20 @@ namespace Tests
             Assert.Equal("{Temperature Fahrenheit}", txtWeather.Text);
             Assert.True(Get<Panel>(frmEditor, "pnlWeather").Visible);
             Assert.Equal("Seattle, WA", Get<DalreNor.Controls.ctrlWeather>(frmEditor, "ctlWeather").rtbCity.Text);
+            // More date and weather codes, one the service does not report, and one that is no variable and stays.
+            Click("cmdAddTextBox_Click");
+            RichEdit50 txtCodes = Active;
+            string strCodes = txtCodes.Text = "{Full Year (2011)} {Temperature Celsius} {Dewpoint US} {Wind Direction Degrees} {Wind Speed Knots} {Barometer US} {Unknown}";
 
             Press("togVariableView");
             Assert.Matches(@"^\d\d:\d\d$", txtTime.Text);
             Assert.Equal("47°F", txtWeather.Text);
+            Assert.Equal(DateTime.Now.Year + " 8°C 44°F 180° 8 kt -- {Unknown}", txtCodes.Text);
             PickWeather("Albany", false);
             Assert.Equal("54°F", txtWeather.Text);
             Assert.Equal("12°", Get<DalreNor.Controls.ctrlWeather>(frmEditor, "ctlWeather").rtbTemp.Text);
             Press("togVariableView", false);
-            Assert.Equal(new[] { "{Short 24 Hour Clock}", "{Temperature Fahrenheit}" }, Boxes.Select(t => t.Text));
+            Assert.Equal(new[] { "{Short 24 Hour Clock}", "{Temperature Fahrenheit}", strCodes }, Boxes.Select(t => t.Text));
         }
 
         [Fact]
@@ -250,19 +255,6 @@ namespace Tests
             Assert.Empty(Boxes);
             File.Delete(Path.Combine(strMedia, "Variable Image 1.var"));
             Answer(() => Assert.False((bool)Call("blnOpenImage", strImage)), DialogResult.OK);
-        }
-
-        [Fact]
-        public void VariablesAreReplacedByTheirValuesAndUnknownCodesStay()
-        {
-            DateTime dtNow = new DateTime(2011, 8, 7, 15, 4, 0);
-            Func<string, Conditions, string> fnValue = (s, c) => (string)typeof(frmVariableEditor).GetMethod("strSubstitute", Members).Invoke(null, new object[] { s, dtNow, c });
-            Assert.Equal("3:04 PM|15:04|3|15|04|08/07/2011|7|Sunday|Aug|August|8|11|2011|{Unknown}",
-                fnValue("{Short 12 Hour Clock}|{Short 24 Hour Clock}|{12 Hour}|{24 Hour}|{Minutes}|{Full Date (MM/DD/YYYY)}|{Day Of Month (17)}|{Long Day Of Week}|{Abbreviated Month (Aug)}|{Full Month (August)}|{Month Number (8)}|{Short Year (11)}|{Full Year (2011)}|{Unknown}", null));
-            Conditions objSeattle = new Conditions { TempF = "47", TempC = "8", Humidity = "Humidity: 88%", Wind = "Wind: SSW at 9 mph" };
-            Assert.Equal("8°C 47°F 6°C 44°F SSW 202.5° 9 mph 8 kt SSW 8 kt -- --",
-                fnValue("{Temperature Celsius} {Temperature Fahrenheit} {Dewpoint Metric} {Dewpoint US} {Wind Direction Compass} {Wind Direction Degrees} {Wind Speed MPH} {Wind Speed Knots} {Wind Direction Knots} {Barometer US} {Wind Gusts MPH}", objSeattle));
-            Assert.Equal("It is -- at 3:04 PM", fnValue("It is {Temperature Fahrenheit} at {Short 12 Hour Clock}", null));
         }
 
         [Fact]

@@ -15,28 +15,8 @@ using ZoneType = DalreNor.Zone.ZoneType;
 namespace Tests
 {
     /// <summary>The zone and canvas commands of the main window, and the rules they rest on.</summary>
-    public class ZoneCommandsTests : IDisposable
+    public class ZoneCommandsTests : MainWindow<ZoneCommandsTests>
     {
-        private static readonly String Root = Path.Combine(Path.GetTempPath(), "dalrenor-" + Guid.NewGuid().ToString("N"), "Application");
-        private readonly frmMain form;
-
-        public ZoneCommandsTests()
-        {
-            Directory.CreateDirectory(Path.Combine(Root, "Media"));
-            clsGlobals.strApplicationFolder = Root;
-            form = Program.MainForm = new frmMain();
-            form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            clsGlobals.blnSaved = true;
-            form.Close();
-            form.Dispose();
-            Program.MainForm = null;
-        }
-
         private T Find<T>(String name) where T : Control
         {
             // Controls in drop-down menus are not under the form: they are found by field.

@@ -23,7 +23,6 @@ namespace DalreNor {
 				doc.LoadXml(xml);
 				// A data/error/message node marks a service error.
 				if(doc.SelectSingleNode("data/error/message") != null) {
-					MessageBox.Show(doc.SelectSingleNode("data/error/message").InnerText, "Location Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					con = null;
 				} else {
 					// A missing node or attribute throws. The catch below shows the message and
@@ -57,7 +56,6 @@ namespace DalreNor {
 				}
 				doc.LoadXml(xml);
 				if(doc.SelectSingleNode("data/error/message") != null) {
-					MessageBox.Show(doc.SelectSingleNode("data/error/message").InnerText, "Location Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					condition = null;
 				} else {
 					// One entry per forecast_conditions node. City is copied into each from the

@@ -647,8 +647,8 @@ namespace DalreNor
         {
             string selected = this.cmbMediaFolder.SelectedText;
             Properties.Settings.Default.MediaFolderHistory.Remove(selected);
-            // Falls back to the first remaining history entry, so the history must not be empty
-            // after the removal.
+            // Falls back to the first remaining history entry; with none left, subAddMediaFolders
+            // falls back to the program's media folder.
             Properties.Settings.Default.MediaFolder = Properties.Settings.Default.MediaFolderHistory.Count > 0 ? Properties.Settings.Default.MediaFolderHistory[0] : string.Empty;
 
             this.subAddMediaFolders();

@@ -187,6 +187,8 @@ namespace DalreNor
             this.zone_Click(zoneContainer1, e);
             clsGlobals.blnInitializing = false;
             this.subRefreshZoneProperties(zoneContainer1.SelectedZone);
+            // The window starts with a new playlist, which has nothing to save.
+            this.subSetSaved(string.Empty);
         }
 
         /// <summary>

@@ -34,15 +34,6 @@ namespace DalreNor
         }
 
         /// <summary>
-        /// The window starts with a new playlist, which has nothing to save.
-        /// </summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            this.subSetSaved(string.Empty);
-        }
-
-        /// <summary>
         /// The playlist now matches its file (a new playlist has none, and no changes): the globals
         /// and the title name it.
         /// </summary>

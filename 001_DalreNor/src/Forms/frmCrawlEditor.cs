@@ -545,7 +545,7 @@ namespace DalreNor.Forms
                 subAddControl(strTemp1, string.Empty);
                 List<Conditions> info = new List<Conditions>();
                 info = clsWeather.GetForecast(strZipCode);
-                foreach (Conditions Day in info ?? new List<Conditions>())
+                foreach (Conditions Day in info)
                 {
                     string strDay = strFullDayName(Day.DayOfWeek) + ":  " + Day.Condition;
                     // Forecast highs and lows are taken as Fahrenheit and converted with integer

@@ -2,9 +2,6 @@ namespace DalreNor.Forms
 {
     partial class frmTextEditor
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
 
         #region Windows Form Designer generated code
 
