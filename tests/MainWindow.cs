@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DalreNor;
 
@@ -25,6 +26,22 @@ namespace Tests
             form = Program.MainForm = new frmMain();
             form.Show();
             Application.DoEvents();
+        }
+
+        /// <summary>Acts on the dialog once it is shown (modal dialogs run their own message loop).</summary>
+        protected static void WhenShown(Func<Form, bool> pick, Action<Form> act)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && pick(f));
+                if (dialog != null)
+                {
+                    Application.Idle -= idle;
+                    act(dialog);
+                }
+            };
+            Application.Idle += idle;
         }
 
         public void Dispose()

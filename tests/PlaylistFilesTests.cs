@@ -32,22 +32,6 @@ namespace Tests
             Call(form, handler, form, EventArgs.Empty);
         }
 
-        /// <summary>Acts on the dialog once it is shown (modal dialogs run their own message loop).</summary>
-        private static void WhenShown(Func<Form, bool> pick, Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && pick(f));
-                if (dialog != null)
-                {
-                    Application.Idle -= idle;
-                    act(dialog);
-                }
-            };
-            Application.Idle += idle;
-        }
-
         /// <summary>Answers the next message box with the button given, keeping its caption.</summary>
         private static List<String> Answer(String button)
         {

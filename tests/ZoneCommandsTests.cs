@@ -63,22 +63,6 @@ namespace Tests
             Find<Elegant.Ui.NumericUpDown>("numericUpDownZone" + name).Value = value;
         }
 
-        /// <summary>Acts on the dialog once it is shown (modal dialogs run their own message loop).</summary>
-        private static void WhenShown(Func<Form, bool> pick, Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && pick(f));
-                if (dialog != null)
-                {
-                    Application.Idle -= idle;
-                    act(dialog);
-                }
-            };
-            Application.Idle += idle;
-        }
-
         private static T Child<T>(Form dialog, String name) where T : Control
         {
             return (T)dialog.Controls.Find(name, true).Single();
