@@ -64,6 +64,16 @@ namespace DalreNor.Forms
         }
 
         /// <summary>
+        /// Lets the user pick the colour a colour box shows, starting from it; false when cancelled.
+        /// </summary>
+        public static bool blnPickBoxColor(IWin32Window objOwner, Control txtColor)
+        {
+            Color clrPicked = clrPickColor(objOwner, txtColor.BackColor);
+            if (!clrPicked.IsEmpty) txtColor.BackColor = clrPicked;
+            return !clrPicked.IsEmpty;
+        }
+
+        /// <summary>
         /// The font the ribbon sets: its name and size (else those of fntCurrent), bold, italic and underline.
         /// </summary>
         public static Font fntRibbonFont(Font fntCurrent, string strName, string strSize, bool blnBold, bool blnItalic, bool blnUnderline)

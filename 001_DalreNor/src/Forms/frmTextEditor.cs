@@ -118,18 +118,12 @@ namespace DalreNor.Forms
 
         private void clsFontComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!blnUpdating && SelectedFont != null)
-            {
-                subApplyFont();
-            }
+            subUpdateSelectedText(sender, e);
         }
 
         private void cmbFontSize_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!blnUpdating && SelectedFont != null)
-            {
-                subApplyFont();
-            }
+            subUpdateSelectedText(sender, e);
         }
 
         private void cmbMediaFolder_SelectedIndexChanged(object sender, EventArgs e)
@@ -199,12 +193,7 @@ namespace DalreNor.Forms
 
         private void cmdEffectColor_Click(object sender, EventArgs e)
         {
-            Color clrEffect = clrPickColor(txtEffectColor.BackColor);
-            if (!clrEffect.IsEmpty)
-            {
-                txtEffectColor.BackColor = clrEffect;
-                togEffect_PressedChanged(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtEffectColor)) togEffect_PressedChanged(sender, e);
         }
 
         private void cmdExit_Click(object sender, EventArgs e)
@@ -214,22 +203,12 @@ namespace DalreNor.Forms
 
         private void cmdGradientColor1_Click(object sender, EventArgs e)
         {
-            Color clrGradient = clrPickColor(txtGradientColor1.BackColor);
-            if (!clrGradient.IsEmpty)
-            {
-                txtGradientColor1.BackColor = clrGradient;
-                togGradient_PressedChanged(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtGradientColor1)) togGradient_PressedChanged(sender, e);
         }
 
         private void cmdGradientColor2_Click(object sender, EventArgs e)
         {
-            Color clrGradient = clrPickColor(txtGradientColor2.BackColor);
-            if (!clrGradient.IsEmpty)
-            {
-                txtGradientColor2.BackColor = clrGradient;
-                togGradient_PressedChanged(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtGradientColor2)) togGradient_PressedChanged(sender, e);
         }
 
         private void cmdInsertBullet_Click(object sender, EventArgs e)

@@ -184,32 +184,17 @@ namespace DalreNor.Forms
 
         private void cmdEffectColor_Click(object sender, EventArgs e)
         {
-            Color clrEffect = clsEditorFunctions.clrPickColor(this, txtEffectColor.BackColor);
-            if (!clrEffect.IsEmpty)
-            {
-                txtEffectColor.BackColor = clrEffect;
-                subUpdateSelectedText(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtEffectColor)) subUpdateSelectedText(sender, e);
         }
 
         private void cmdGradientColor1_Click(object sender, EventArgs e)
         {
-            Color clrGradient = clsEditorFunctions.clrPickColor(this, txtGradientColor1.BackColor);
-            if (!clrGradient.IsEmpty)
-            {
-                txtGradientColor1.BackColor = clrGradient;
-                subUpdateSelectedText(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtGradientColor1)) subUpdateSelectedText(sender, e);
         }
 
         private void cmdGradientColor2_Click(object sender, EventArgs e)
         {
-            Color clrGradient = clsEditorFunctions.clrPickColor(this, txtGradientColor2.BackColor);
-            if (!clrGradient.IsEmpty)
-            {
-                txtGradientColor2.BackColor = clrGradient;
-                subUpdateSelectedText(sender, e);
-            }
+            if (clsEditorFunctions.blnPickBoxColor(this, txtGradientColor2)) subUpdateSelectedText(sender, e);
         }
 
         private void cmdMoreColors_Click(object sender, EventArgs e)
