@@ -6,6 +6,8 @@ namespace DalreNor.Forms
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
+    using ComboBox = Elegant.Ui.ComboBox;
+    using ToggleButton = Elegant.Ui.ToggleButton;
 
     /// <summary>
     /// What the editors that place text boxes on a canvas do alike.
@@ -85,6 +87,36 @@ namespace DalreNor.Forms
             }
             FontStyle enmStyle = (blnBold ? FontStyle.Bold : FontStyle.Regular) | (blnItalic ? FontStyle.Italic : FontStyle.Regular) | (blnUnderline ? FontStyle.Underline : FontStyle.Regular);
             return new Font(string.IsNullOrEmpty(strName) ? fntCurrent.Name : strName, sngSize, enmStyle);
+        }
+
+        /// <summary>
+        /// Shows the box's format on the ribbon: its font (the size at sngScale) in cmbFont, cmbSize
+        /// and arrStyle (Bold, Italic, Underline); the toggle that matches pressed in arrAlign (Left,
+        /// Center, Right), arrEffect and arrGradient (in the order of their enums) and, if any, in
+        /// arrBack (White, Grey, Black and, where there is one, Transparent, which alone is pressed
+        /// for a transparent box); its colours in arrColors (effect, gradient 1, gradient 2, text).
+        /// </summary>
+        public static void subShowFormat(RichEdit50 txtBox, float sngScale, ComboBox cmbFont, ComboBox cmbSize, ToggleButton[] arrStyle, ToggleButton[] arrAlign, ToggleButton[] arrEffect, ToggleButton[] arrGradient, ToggleButton[] arrBack, Control[] arrColors)
+        {
+            cmbFont.Text = txtBox.Font.FontFamily.Name;
+            cmbSize.Text = Math.Round(txtBox.Font.Size * sngScale).ToString();
+            arrStyle[0].Pressed = txtBox.Font.Bold;
+            arrStyle[1].Pressed = txtBox.Font.Italic;
+            arrStyle[2].Pressed = txtBox.Font.Underline;
+            arrAlign[txtBox.Alignment == HorizontalAlignment.Center ? 1 : txtBox.Alignment == HorizontalAlignment.Right ? 2 : 0].Pressed = true;
+            arrEffect[(int)txtBox.Effect].Pressed = true;
+            arrGradient[(int)txtBox.Gradient].Pressed = true;
+            bool blnTransparent = arrBack.Length > 3 && txtBox.BackColorTransparent;
+            Color[] arrBackColors = { Color.White, Color.Gray, Color.Black };
+            for (int i = 0; i < arrBack.Length; i++)
+            {
+                arrBack[i].Pressed = i == 3 ? blnTransparent : !blnTransparent && txtBox.BackColor.ToArgb() == arrBackColors[i].ToArgb();
+            }
+            Color[] arrBoxColors = { txtBox.EffectColor, txtBox.GradientColor1, txtBox.GradientColor2, txtBox.ForeColor };
+            for (int i = 0; i < arrColors.Length; i++)
+            {
+                if (!arrBoxColors[i].IsEmpty) arrColors[i].BackColor = arrBoxColors[i];
+            }
         }
 
         /// <summary>

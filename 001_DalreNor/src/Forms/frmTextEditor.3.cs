@@ -418,29 +418,9 @@ namespace DalreNor.Forms
                 return;
             }
             blnUpdating = true;
-            clsFontComboBox1.Text = txtBox.Font.FontFamily.Name;
-            cmbFontSize.Text = Math.Round(txtBox.Font.Size * sngImageScale).ToString();
-            BoldToggleButton.Pressed = txtBox.Font.Bold;
-            ItalicToggleButton.Pressed = txtBox.Font.Italic;
-            UnderlineToggleButton.Pressed = txtBox.Font.Underline;
-            HorizontalAlignment enmAlign = txtBox.Alignment;
-            AlignCenterToggleButton.Pressed = enmAlign == HorizontalAlignment.Center;
-            AlignRightToggleButton.Pressed = enmAlign == HorizontalAlignment.Right;
-            AlignLeftToggleButton.Pressed = enmAlign == HorizontalAlignment.Left;
-            togNoEffect.Pressed = txtBox.Effect == RichEdit50.TextEffect.None;
-            togEdge.Pressed = txtBox.Effect == RichEdit50.TextEffect.Edge;
-            togShadow.Pressed = txtBox.Effect == RichEdit50.TextEffect.Shadow;
-            togNoneGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.None;
-            togHorGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.Horizontal;
-            togVerGradient.Pressed = txtBox.Gradient == RichEdit50.GradientStyle.Vertical;
-            togBackColorTransparent.Pressed = txtBox.BackColorTransparent;
-            togBackColorWhite.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.White.ToArgb();
-            togBackColorGrey.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.Gray.ToArgb();
-            togBackColorBlack.Pressed = !txtBox.BackColorTransparent && txtBox.BackColor.ToArgb() == Color.Black.ToArgb();
-            if (!txtBox.EffectColor.IsEmpty) txtEffectColor.BackColor = txtBox.EffectColor;
-            if (!txtBox.GradientColor1.IsEmpty) txtGradientColor1.BackColor = txtBox.GradientColor1;
-            if (!txtBox.GradientColor2.IsEmpty) txtGradientColor2.BackColor = txtBox.GradientColor2;
-            txtCurrentColor.BackColor = txtBox.ForeColor;
+            clsEditorFunctions.subShowFormat(txtBox, sngImageScale, clsFontComboBox1, cmbFontSize, new[] { BoldToggleButton, ItalicToggleButton, UnderlineToggleButton },
+                new[] { AlignLeftToggleButton, AlignCenterToggleButton, AlignRightToggleButton }, new[] { togNoEffect, togEdge, togShadow }, new[] { togNoneGradient, togHorGradient, togVerGradient },
+                new[] { togBackColorWhite, togBackColorGrey, togBackColorBlack, togBackColorTransparent }, new[] { txtEffectColor, txtGradientColor1, txtGradientColor2, txtCurrentColor });
             blnUpdating = false;
             subEnableColorButtons();
         }
