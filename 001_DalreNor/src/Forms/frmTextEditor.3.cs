@@ -290,12 +290,7 @@ namespace DalreNor.Forms
                 {
                     return blnSaveAs();
                 }
-                int intNumber = 1;
-                while (File.Exists(Path.Combine(strMediaFolder, "Text Image " + intNumber + ".png")))
-                {
-                    intNumber++;
-                }
-                strCurrentFilename = Path.Combine(strMediaFolder, "Text Image " + intNumber + ".png");
+                strCurrentFilename = clsEditorFunctions.strNewFilename(strMediaFolder, "Text Image");
             }
             subSaveImage(strCurrentFilename);
             return true;
@@ -303,18 +298,13 @@ namespace DalreNor.Forms
 
         private bool blnSaveAs()
         {
-            using (SaveFileDialog dlgSave = new SaveFileDialog())
+            string strFilename = clsEditorFunctions.strAskSaveAs(this, "PNG image (*.png)|*.png", strMediaFolder, strCurrentFilename);
+            if (strFilename == null)
             {
-                dlgSave.Filter = "PNG image (*.png)|*.png";
-                dlgSave.InitialDirectory = strMediaFolder;
-                dlgSave.FileName = Path.GetFileName(strCurrentFilename);
-                if (dlgSave.ShowDialog(this) != DialogResult.OK)
-                {
-                    return false;
-                }
-                subSaveImage(dlgSave.FileName);
-                return true;
+                return false;
             }
+            subSaveImage(strFilename);
+            return true;
         }
 
         /// <summary>
@@ -322,12 +312,7 @@ namespace DalreNor.Forms
         /// </summary>
         private bool blnConfirmDiscard()
         {
-            if (!blnDirty)
-            {
-                return true;
-            }
-            DialogResult enmAnswer = MsgBox.Show("Do you want to save the changes to the image?", "Text Editor", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            return enmAnswer == DialogResult.No || (enmAnswer == DialogResult.Yes && blnSave());
+            return clsEditorFunctions.blnConfirmDiscard(blnDirty, "Text Editor", blnSave);
         }
 
         /// <summary>
@@ -437,20 +422,12 @@ namespace DalreNor.Forms
         /// </summary>
         private void subApplyFont()
         {
-            float sngSize;
-            if (!float.TryParse(cmbFontSize.Text, out sngSize) || sngSize <= 0)
-            {
-                sngSize = SelectedFont.Size;
-            }
-            FontStyle enmStyle = (BoldToggleButton.Pressed ? FontStyle.Bold : FontStyle.Regular)
-                | (ItalicToggleButton.Pressed ? FontStyle.Italic : FontStyle.Regular)
-                | (UnderlineToggleButton.Pressed ? FontStyle.Underline : FontStyle.Regular);
-            SelectedFont = new Font(string.IsNullOrEmpty(clsFontComboBox1.Text) ? SelectedFont.Name : clsFontComboBox1.Text, sngSize, enmStyle);
+            SelectedFont = clsEditorFunctions.fntRibbonFont(SelectedFont, clsFontComboBox1.Text, cmbFontSize.Text, BoldToggleButton.Pressed, ItalicToggleButton.Pressed, UnderlineToggleButton.Pressed);
             if (objActiveTextBox == null)
             {
                 return;
             }
-            objActiveTextBox.Font = new Font(SelectedFont.FontFamily, sngSize / sngImageScale, enmStyle);
+            objActiveTextBox.Font = new Font(SelectedFont.FontFamily, SelectedFont.Size / sngImageScale, SelectedFont.Style);
             objActiveTextBox.Alignment = AlignCenterToggleButton.Pressed ? HorizontalAlignment.Center : AlignRightToggleButton.Pressed ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             subFitTextBox(objActiveTextBox);
         }
@@ -487,12 +464,7 @@ namespace DalreNor.Forms
             bool blnChanged = blnDirty;
             float sngFactor = (float)intNewZoom / intZoom;
             intZoom = intNewZoom;
-            foreach (RichEdit50 txtBox in arrTextBoxes)
-            {
-                txtBox.Location = new Point((int)Math.Round(txtBox.Left * sngFactor), (int)Math.Round(txtBox.Top * sngFactor));
-                txtBox.Font = new Font(txtBox.Font.FontFamily, txtBox.Font.Size * sngFactor, txtBox.Font.Style);
-                subFitTextBox(txtBox);
-            }
+            clsEditorFunctions.subScaleBoxes(arrTextBoxes, sngFactor);
             pnlCanvas.ClientSize = new Size(szImage.Width * intZoom / 100, szImage.Height * intZoom / 100);
             blnUpdating = true;
             sliderZoom.Value = intZoom;
