@@ -94,6 +94,14 @@ namespace Tests
             Assert.Equal(count, gallery.Items.IndexOf(gallery.SelectedItem));
         }
 
+        /// <summary>A command that changes the layout marks the playlist changed, so Exit asks to save it.</summary>
+        private static void AssertMarksChanged(Action command)
+        {
+            clsGlobals.blnSaved = true;
+            command();
+            Assert.False(clsGlobals.blnSaved);
+        }
+
         [Fact]
         public void ViewZonesAndTemplatesEnableThatManyZones()
         {
@@ -102,7 +110,7 @@ namespace Tests
             String[] buttons = { "cmdHideZones", "cmdOneZone", "cmdTwoZones", "cmdThreeZones", "cmdFourZones", "cmdFiveZones" };
             foreach (int count in new[] { 4, 3, 0, 1, 2, 5 })
             {
-                ClickButton(buttons[count]);
+                AssertMarksChanged(() => ClickButton(buttons[count]));
                 AssertZoneCount(count);
             }
             // Zone 4 was selected when it was disabled: the background took its place.
@@ -187,7 +195,7 @@ namespace Tests
             Elegant.Ui.NumericUpDown speed = Find<Elegant.Ui.NumericUpDown>("numericUpDownCrawlSpeed");
             Click(three);
             Assert.False(speed.Enabled);
-            Toggle("togCrawl").Pressed = true;
+            AssertMarksChanged(() => Toggle("togCrawl").Pressed = true);
             Assert.Equal(ZoneType.Crawl, three.Type);
             Assert.True(speed.Enabled);
 
@@ -217,7 +225,7 @@ namespace Tests
             Zone two = Zone(2);
             int[] placeOne = Place(Zone(1));
             Click(two);
-            SetField("Width", 400);
+            AssertMarksChanged(() => SetField("Width", 400));
             SetField("Height", 300);
             SetField("Left", 100);
             SetField("Top", 50);
@@ -244,8 +252,10 @@ namespace Tests
 
             // Selecting zones writes their values into the fields without changing them.
             int[] placeTwo = Place(two);
+            clsGlobals.blnSaved = true;
             Click(Zone(1));
             Click(two);
+            Assert.True(clsGlobals.blnSaved);
             Assert.Equal(placeOne, Place(Zone(1)));
             Assert.Equal(placeTwo, Place(two));
             // The background is the canvas: its fields do not resize it.
@@ -260,7 +270,7 @@ namespace Tests
         {
             Click(Zone(1));
             double share = (double)Zone(1).intWidth / 1920;
-            Toggle("cmd1024x768").Pressed = true;
+            AssertMarksChanged(() => Toggle("cmd1024x768").Pressed = true);
             Assert.Equal(new[] { 1024, 768 }, CanvasSize());
             Assert.Equal("1024", Find<Control>("txtNWidth").Text);
             Assert.InRange(Zone(1).intWidth, share * 1024 - 1, share * 1024 + 1);

@@ -191,6 +191,7 @@ namespace DalreNor
             // subSetCanvas takes the size; the zones it measures from the screen give way to their
             // sizes in proportion.
             this.subSetCanvas(intWidth, intHeight);
+            this.subSetUnsaved();
             foreach (KeyValuePair<Zone, Rectangle> kvp in dicZones)
             {
                 subSetZoneInts(kvp.Key, kvp.Value);
@@ -215,6 +216,7 @@ namespace DalreNor
             }
 
             TemplatesGallery.SelectedItem = TemplatesGallery.Items[intCount];
+            this.subSetUnsaved();
         }
 
         /// <summary>
@@ -255,6 +257,7 @@ namespace DalreNor
             {
                 subSetZoneInts(objZone, rct);
                 this.subPlaceZone(objZone);
+                this.subSetUnsaved();
             }
 
             this.subRefreshZoneProperties(objZone);
@@ -269,6 +272,7 @@ namespace DalreNor
             if (togType.Pressed && objZone != null && objZone.Type != enmType)
             {
                 objZone.Type = enmType;
+                this.subSetUnsaved();
                 this.subRefreshZoneProperties(objZone);
             }
         }
