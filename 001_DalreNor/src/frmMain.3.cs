@@ -678,7 +678,7 @@ namespace DalreNor
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void cmdInstantCrawl_Click(object sender, EventArgs e)
         {
-            Process[] processList = Process.GetProcesses();
+            Process[] processList = Process.GetProcessesByName("IC");
 
             foreach (Process p in processList)
             {
