@@ -120,7 +120,8 @@ namespace DalreNor.Forms
         }
 
         /// <summary>
-        /// The file picked in the Save As dialog (null when cancelled).
+        /// The file picked in the Save As dialog (null when cancelled). The companion is found by
+        /// replacing ".png", so the extension is kept lower case.
         /// </summary>
         public static string strAskSaveAs(IWin32Window objOwner, string strFilter, string strFolder, string strCurrent)
         {
@@ -129,7 +130,7 @@ namespace DalreNor.Forms
                 dlgSave.Filter = strFilter;
                 dlgSave.InitialDirectory = strFolder;
                 dlgSave.FileName = Path.GetFileName(strCurrent);
-                return dlgSave.ShowDialog(objOwner) == DialogResult.OK ? dlgSave.FileName : null;
+                return dlgSave.ShowDialog(objOwner) == DialogResult.OK ? Path.ChangeExtension(dlgSave.FileName, ".png") : null;
             }
         }
 
