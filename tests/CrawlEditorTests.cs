@@ -119,7 +119,7 @@ namespace Tests
         }
 
         /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
-        private static List<String> MessagesOf(Action action)
+        internal static List<String> MessagesOf(Action action)
         {
             List<String> shown = new List<String>();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })

@@ -188,6 +188,9 @@ namespace Tests
             PickWeather("Albany", false);
             Assert.Equal("54°F", txtWeather.Text);
             Assert.Equal("12°", Get<DalreNor.Controls.ctrlWeather>(frmEditor, "ctlWeather").rtbTemp.Text);
+            // A place the service does not know is told once, as in the crawl editor, and the editor goes on.
+            Assert.StartsWith("There was an error retrieving weather information for Atlantis.", CrawlEditorTests.MessagesOf(() => PickWeather("Atlantis", false)).Single());
+            Assert.False(Get<Panel>(frmEditor, "pnlWeather").Visible);
             Press("togVariableView", false);
             Assert.Equal(new[] { "{Short 24 Hour Clock}", "{Temperature Fahrenheit}", strCodes }, Boxes.Select(t => t.Text));
         }
