@@ -242,7 +242,7 @@ namespace Tests
             // Lock aspect ratio keeps the proportions, also where the canvas stops the zone.
             SetField("Left", 0);
             SetField("Height", 200);
-            Find<Elegant.Ui.CheckBox>("chkLockAspectRatio").Checked = true;
+            AssertMarksChanged(() => Find<Elegant.Ui.CheckBox>("chkLockAspectRatio").Checked = true);
             Assert.True(two.LockRatio);
             SetField("Width", 800);
             Assert.Equal(new[] { 800, 400 }, new[] { two.intWidth, two.intHeight });

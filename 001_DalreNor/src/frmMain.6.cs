@@ -79,6 +79,12 @@ namespace DalreNor
             numericUpDownCrawlSpeed.DataBindings.CollectionChanging += this.subDropBindings;
             chkLockAspectRatio.DataBindings.CollectionChanging += this.subDropBindings;
             zoneContainer1.SelectedItemChanged += (s, e) => numericUpDownCrawlSpeed.DataBindings.Clear();
+            // The lock reaches a zone only through its binding, so a real change of it marks the
+            // playlist changed here.
+            foreach (Zone objZone in zoneContainer1.ZoneList)
+            {
+                objZone.LockRatioChanged += (s, e) => this.subSetUnsaved();
+            }
             this.subEnableZones(TemplatesGallery.Items.Count - 1);
             this.subFitCanvas();
             this.subShowCanvas();
