@@ -187,9 +187,19 @@ namespace Tests
                 Get<Elegant.Ui.TextBox>(find, "txtSearchTerm").Text = "nine";
                 Get<Elegant.Ui.TextBox>(find, "txtReplacementText").Text = "ten";
                 Call(find, "btnReplace_Click", null, EventArgs.Empty);
-                find.Close();
-
                 Assert.Equal("Coffee is served at ten", text.Text);
+
+                // Replace All keeps to Match case, and a blank search term is not found.
+                text.Text = "Tea or tea";
+                Get<Elegant.Ui.TextBox>(find, "txtSearchTerm").Text = "tea";
+                Get<Elegant.Ui.TextBox>(find, "txtReplacementText").Text = "coffee";
+                Get<Elegant.Ui.CheckBox>(find, "chkMatchCase").Checked = true;
+                Call(find, "btnReplaceAll_Click", null, EventArgs.Empty);
+                Assert.Equal("Tea or coffee", text.Text);
+                Get<Elegant.Ui.TextBox>(find, "txtSearchTerm").Text = " ";
+                Assert.Equal("String: ' ' not found", MessagesOf(() => Call(find, "btnReplaceAll_Click", null, EventArgs.Empty)).Single());
+                Assert.Equal("Tea or coffee", text.Text);
+                find.Close();
             }
         }
 
@@ -219,6 +229,12 @@ namespace Tests
                 // A picture whose .rtx this editor did not write (as Convert's) opens as it is.
                 File.Copy(file, Media("picture.png"));
                 File.WriteAllText(Media("picture.rtx"), "AAEAAAD/////AQAAAAAAAAAMAgAAAA==");
+                // Convert leaves a picture whose extension is in capitals as it is, with its .rtx beside it.
+                File.Copy(file, Media("PHOTO.PNG"));
+                editor.GetType().GetField("strCurrentFilename", Members).SetValue(editor, Media("PHOTO.PNG"));
+                Call(editor, "subSaveDummyData");
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Media("PHOTO.PNG")));
+                Assert.True(File.Exists(Media("PHOTO.rtx")));
                 Call(editor, "subOpenCrawl", Media("picture.png"));
                 SaveAs(editor, Media("picture2.png"));
                 using (Image before = Image.FromFile(Media("picture.png")))
@@ -256,6 +272,18 @@ namespace Tests
                 Assert.Equal(4, Texts(editor).Count);
                 SaveAs(editor, Media("stocks.png"));
                 Assert.True(HasPixel(Media("stocks.png"), c => c.A > 200 && c.G > 100 && c.R < 60 && c.B < 60));
+
+                // Quotes that cannot be read are reported.
+                File.WriteAllText(Path.Combine(server.Root, "quotes.xml"), "Service unavailable");
+                Assert.StartsWith("The stock quotes " + Path.Combine(server.Root, "quotes.xml") + " could not be read.", MessagesOf(() => Call(editor, "subCreateFinanceCrawl", Path.Combine(server.Root, "quotes.xml"), true)).Single());
+            }
+
+            // Unticking a symbol in the stock dialog takes out only its own parameter.
+            using (frmFinance finance = new frmFinance("http://data.vendor.example/stocks.php?&stock=tsla&stock=t"))
+            {
+                finance.Show();
+                Get<Elegant.Ui.CheckBox>(finance, "chkATT").Checked = false;
+                Assert.Equal("http://data.vendor.example/stocks.php?&stock=tsla", Get<Elegant.Ui.TextBox>(finance, "txtURL").Text);
             }
         }
 
@@ -360,6 +388,16 @@ namespace Tests
             Assert.Equal("http://data.vendor.example/rss/news1", feed.GetAttribute("URL"));
             Assert.Equal("headlines", feed.GetAttribute("CrawlVariableName"));
             Assert.Equal("False``True`  |  `False`  |  `", feed.GetAttribute("CrawlVariableFormat"));
+
+            // A crawl file with no extension gives its whole name.
+            using (frmRSSFeed dialog = new frmRSSFeed(Media("ticker")))
+            {
+                dialog.Show();
+                Get<Elegant.Ui.ComboBox>(dialog, "cmbURI").Text = "http://data.vendor.example/rss/news";
+                Call(dialog, "cmdOK_Click", null, EventArgs.Empty);
+            }
+            xml.Load(feeds);
+            Assert.Equal(1, xml.SelectNodes("//Feed[@Title='ticker']").Count);
         }
 
         [Fact]

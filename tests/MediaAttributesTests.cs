@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -206,6 +207,24 @@ namespace Tests
                 manager.Controls.Find("txtComment", true).Single().Text = "Projector";
                 ((Elegant.Ui.ComboBox)manager.Controls.Find("cmbParity", true).Single()).SelectedItem = "Odd";
                 ((Button)manager.Controls.Find("cmdApply", true).Single()).PerformClick();
+
+                // OK with no comm port keeps the dialog open with its edits.
+                manager.Controls.Find("txtCommPort", true).Single().Text = "";
+                Assert.Equal("Comm port must be specified", CrawlEditorTests.MessagesOf(() => ((Button)manager.Controls.Find("cmdOK", true).Single()).PerformClick()).Single());
+                Assert.NotEqual(DialogResult.OK, manager.DialogResult);
+
+                // New... saves the event under the name given and selects it.
+                WhenShown(f => f.GetType().Name == "DialogForm", f =>
+                {
+                    List<System.Windows.Forms.Control> all = f.Controls.Cast<System.Windows.Forms.Control>().ToList();
+                    for (int i = 0; i < all.Count; i++)
+                        all.AddRange(all[i].Controls.Cast<System.Windows.Forms.Control>());
+                    all.Last(c => c.GetType() == typeof(ComboBox)).Text = "stage.evt";
+                    all.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                });
+                events.Items.Cast<ListViewItem>().Single(i => i.Text == "New...").Selected = true;
+                Assert.Equal("stage.evt", events.SelectedItems.Cast<ListViewItem>().Single().Text);
+                Assert.Equal(new[] { "Event: stage.evt", "1" }, new[] { "lblEventName", "txtCommPort" }.Select(text));
             }
             clsMediaItem.EventSettings settings = new clsMediaItem.EventSettings { Filename = evt };
             settings.LoadEvent();

@@ -163,8 +163,8 @@ namespace Tests
             Assert.Equal(5, ilv.Items.Count);
             Assert.Equal(strMedia, Setting("MediaFolder"));
 
-            // Remove drops the folder shown from the history.
-            Folder().SelectAll();
+            // Remove drops the folder shown from the history, with no text highlighted in the box.
+            Folder().SelectionLength = 0;
             Click("removeToolStripMenuItem_Click");
             Assert.False(History().Contains(strMedia));
             Assert.DoesNotContain(strMedia, Folder().Items.Cast<string>());
@@ -315,6 +315,11 @@ namespace Tests
             Click("CopyButton_Click");
             Click("PasteDropDown_Click");
             Assert.Equal(4, Rows(Zone(4)).Count(r => r.StartsWith("Blank")));
+
+            // Files copied elsewhere (plain paths) are not pasted.
+            Clipboard.SetFileDropList(new StringCollection { Path.Combine(strMedia, "a.png") });
+            Assert.Equal("Unable to paste item", CrawlEditorTests.MessagesOf(() => Click("PasteDropDown_Click")).Single());
+            Assert.Equal(4, Rows(Zone(4)).Length);
         }
 
         [Fact]

@@ -51,6 +51,12 @@ namespace Tests
             objSettings.GetType().GetProperty(strName).SetValue(objSettings, objValue);
         }
 
+        private static object Setting(string strName)
+        {
+            object objSettings = Type.GetType("DalreNor.Properties.Settings, DalreNor").GetProperty("Default").GetValue(null);
+            return objSettings.GetType().GetProperty(strName).GetValue(objSettings);
+        }
+
         private object Call(string strName, params object[] arrArgs)
         {
             MethodInfo objMethod = typeof(frmTextEditor).GetMethods(Private).First(m => m.Name == strName && m.GetParameters().Length == arrArgs.Length);
@@ -426,11 +432,13 @@ namespace Tests
         [Fact]
         public void PropertiesResizeTheImageAndItsDefaultsApplyToNew()
         {
-            CloseNextDialog(DialogResult.OK, f => ((DalreNor.frmTextEditorOptions)f).updnWidth.Value = 500);
+            // OK leaves the saved defaults as they are unless the Defaults page has shown them.
+            Setting("ImageDefaultSize", new Size(200, 100));
+            CloseNextDialog(DialogResult.OK, f => { ((DalreNor.frmTextEditorOptions)f).updnWidth.Value = 500; ((Button)f.Controls.Find("cmdOK", true).Single()).PerformClick(); });
             Click("applicationMenu1_OptionsButtonClick");
             Assert.Equal(new Size(500, 240), Get<Size>("szImage"));
+            Assert.Equal(new Size(200, 100), Setting("ImageDefaultSize"));
 
-            Setting("ImageDefaultSize", new Size(200, 100));
             Setting("ImageBackgroundStyleDefault", "Color");
             Setting("ImageBackgroundColorDefault", Color.Gold);
             Setting("ImageDefaultFont", new Font("Arial", 36f));

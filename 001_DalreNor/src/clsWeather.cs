@@ -18,7 +18,7 @@ namespace DalreNor {
 				doc.XmlResolver = null;
 				string xml;
 				using(WebClient client = new WebClient()) {
-					xml = client.DownloadString("http://data.vendor.example/weather.php?location=" + location);
+					xml = client.DownloadString("http://data.vendor.example/weather.php?location=" + Uri.EscapeDataString(location));
 				}
 				doc.LoadXml(xml);
 				// A data/error/message node marks a service error.
@@ -52,7 +52,7 @@ namespace DalreNor {
 				doc.XmlResolver = null;
 				string xml;
 				using(WebClient client = new WebClient()) {
-					xml = client.DownloadString("http://data.vendor.example/weather.php?location=" + location);
+					xml = client.DownloadString("http://data.vendor.example/weather.php?location=" + Uri.EscapeDataString(location));
 				}
 				doc.LoadXml(xml);
 				if(doc.SelectSingleNode("data/error/message") != null) {

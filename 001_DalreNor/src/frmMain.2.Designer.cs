@@ -170,7 +170,7 @@ namespace DalreNor
             this.tbZone4.Id = "6a760036-889e-4add-8ae1-d9296b4219df";
             this.tbZone4.Location = new System.Drawing.Point(0, 0);
             this.tbZone4.Name = "tbZone4";
-            this.tbZone4.RadioGroupName = "";
+            this.tbZone4.RadioGroupName = "togZones";
             this.tbZone4.Size = new System.Drawing.Size(313, 23);
             this.tbZone4.TabIndex = 1;
             this.tbZone4.Tag = "zone4";

@@ -28,16 +28,16 @@ namespace DalreNor
         {
             try
             {
+                if (objZone == null)
+                {
+                    // With no zone passed, the currently selected zone is used.
+                    objZone = Program.MainForm.zoneContainer1.SelectedZone;
+                }
+
                 // Fields are refreshed only while the Zone tab is showing.
                 // ribbon1_CurrentTabPageChanged catches up when the tab is opened.
                 if (ribbon1.CurrentTabPage == tabPageZone)
                 {
-                    if (objZone == null)
-                    {
-                        // With no zone passed, the currently selected zone is used.
-                        objZone = Program.MainForm.zoneContainer1.SelectedZone;
-                    }
-
                     // Fields are not filled until a canvas width exists and initialisation has
                     // finished.
                     if (clsGlobals.intCanvasWidth > 0 && !clsGlobals.blnInitializing)
@@ -452,7 +452,18 @@ namespace DalreNor
                     // Undoes the Cut/Copy encoding by putting '-' back as '/' before Base64
                     // decoding. '-' never occurs in Base64 output, so the swap is lossless both
                     // ways.
-                    string decodedPath = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(encodedPath.Replace("-", "/")));
+                    // Plain file paths (copied elsewhere, as in the file manager) are not Base64
+                    // and have no settings here, so they end the paste the same way.
+                    string decodedPath;
+                    try
+                    {
+                        decodedPath = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(encodedPath.Replace("-", "/")));
+                    }
+                    catch (FormatException)
+                    {
+                        MsgBox.Show("Unable to paste item");
+                        return;
+                    }
                     clsMediaItem tempMediaItem = new clsMediaItem();
 
                     // Only paths copied in this session have settings stored here. The first path
@@ -645,7 +656,7 @@ namespace DalreNor
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string selected = this.cmbMediaFolder.SelectedText;
+            string selected = this.cmbMediaFolder.Text;
             Properties.Settings.Default.MediaFolderHistory.Remove(selected);
             // Falls back to the first remaining history entry; with none left, subAddMediaFolders
             // falls back to the program's media folder.
@@ -806,6 +817,7 @@ namespace DalreNor
                 {
                     frmExport.subExportPlaylist(strSetFullPath, clsGlobals.strSetFilename);
                 }
+                frmExport.Dispose();
 
                 // put each exported image / playlist into an array to attach to the email
                 lstFiles.Clear();
@@ -940,7 +952,6 @@ namespace DalreNor
         {
             char letter = e.KeyChar;
             string currentSelectedStartsWithLetter = string.Empty;
-            int currentSelectedIndex = 0;
 
             // Matches names starting with the typed character in either case. The query is
             // deferred, so each foreach below re-reads the list.
@@ -951,18 +962,18 @@ namespace DalreNor
 
             foreach (ItemInfoTuple<string, bool, int> thing in big)
             {
-                // Remembers the selected matching item, if any. With none, currentSelectedIndex
-                // stays 0 and the first match is picked below.
+                // Remembers the selected matching item, if any. With none, the first match is
+                // picked below.
                 if (thing.Selected)
                 {
                     //check for previously selected item and if it starts with the same letter as to be selected
-                    currentSelectedIndex = thing.Index;
                     currentSelectedStartsWithLetter = thing.Name;
                     break;
                 }
             }
 
-            foreach (ItemInfoTuple<string, bool, int> thing in big)
+            // The matches are walked twice, so past the last one the jump wraps to the first.
+            foreach (ItemInfoTuple<string, bool, int> thing in big.Concat(big))
             {
                 //next items with the same letter
                 if ((thing.Selected) || thing.Name == currentSelectedStartsWithLetter)
@@ -972,14 +983,11 @@ namespace DalreNor
                 }
                 else if (string.IsNullOrEmpty(currentSelectedStartsWithLetter))
                 {
-                    //first or next item after previous selected
-                    if ((currentSelectedIndex == 0) || (((currentSelectedIndex > 0) && (thing.Index == (currentSelectedIndex + 1)))))
-                    {
-                        imageListView1.ClearSelection();
-                        imageListView1.Items[thing.Index].Selected = true;
-                        imageListView1.EnsureVisible(thing.Index);
-                        break;
-                    }
+                    //first or next item after previous selected, wherever it is in the list
+                    imageListView1.ClearSelection();
+                    imageListView1.Items[thing.Index].Selected = true;
+                    imageListView1.EnsureVisible(thing.Index);
+                    break;
                 }
             }
         }

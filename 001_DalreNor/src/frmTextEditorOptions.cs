@@ -26,6 +26,7 @@ namespace DalreNor
         }
 
         private string _strFilename;
+        private bool blnDefaultsLoaded;
         public string Filename
         {
             get { return _strFilename; }
@@ -49,6 +50,7 @@ namespace DalreNor
                 // Only the horizontal resolution is shown, rounded to a whole number, so 95.9
                 // shows "96 DPI".
                 this.lblFileResolutionResult.Text = Math.Round(img.HorizontalResolution, 0).ToString() + " DPI";
+                img.Dispose();
             }
         }
 
@@ -90,7 +92,8 @@ namespace DalreNor
         private void cmdOK_Click(object sender, EventArgs e)
         {
             // Saves what the controls hold. They are loaded from settings only when the Defaults
-            // page is opened, so otherwise the designer values are written.
+            // page is opened, so without it the saved defaults are left as they are.
+            if (!blnDefaultsLoaded) return;
             Size size = new Size((int)updnDefaultWidth.Value, (int)updnDefaultHeight.Value);
 
             Properties.Settings.Default.ImageDefaultSize = size;
@@ -99,7 +102,7 @@ namespace DalreNor
             Properties.Settings.Default.TextEditorStartMaximized = this.chkMaximized.Checked;
             Properties.Settings.Default.ImageBackgroundStyleDefault = this.cmbDefaultBackground.Text;
 
-            var dsize = Convert.ToInt32(this.cmbDefaultFontSize.Text);
+            var dsize = Convert.ToSingle(this.cmbDefaultFontSize.Text);
             var fontName = this.cmbDefaultFontName.Text;
             System.Drawing.Font font = new System.Drawing.Font(fontName, dsize);
             Properties.Settings.Default.ImageDefaultFont = font;
@@ -117,6 +120,10 @@ namespace DalreNor
             if (this.cmbDefaultBackground.Text == "Color")
             {
                 cmdCustom.Enabled = true;
+            }
+            else
+            {
+                cmdCustom.Enabled = false;
             }
         }
 
@@ -150,6 +157,7 @@ namespace DalreNor
                 this.cmbDefaultBackground.Text = Properties.Settings.Default.ImageBackgroundStyleDefault;
                 this.cmbDefaultFontName.Text = Properties.Settings.Default.ImageDefaultFont.Name;
                 this.cmbDefaultFontSize.Text = Properties.Settings.Default.ImageDefaultFont.SizeInPoints.ToString();
+                blnDefaultsLoaded = true;
                 SetCurrentPage(DefaultsPagePanel);
             }
         }

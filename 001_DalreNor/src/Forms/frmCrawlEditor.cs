@@ -131,7 +131,8 @@ namespace DalreNor.Forms
                                         // OverflowException.
                                         Rectangle rectSelectionArea = new Rectangle(System.Convert.ToInt32((l.Bounds.X - 6) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Top) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Width) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Height) / (xZoom / 100)));
 
-                                        graphicsImage.FillRectangle(new SolidBrush(l.SelectionBackColor), rectSelectionArea);
+                                        using (SolidBrush brushSelection = new SolidBrush(l.SelectionBackColor))
+                                            graphicsImage.FillRectangle(brushSelection, rectSelectionArea);
                                     }
 
                                     // With no effect, a Transparent box draws in ForeColor and any
@@ -259,9 +260,11 @@ namespace DalreNor.Forms
             using (MemoryStream memory = new MemoryStream())
             {
                 bitmapOutput.Save(memory, ImageFormat.Png);
-                byte[] bytes = memory.GetBuffer();
+                byte[] bytes = memory.ToArray();
                 File.WriteAllBytes(strCurrentFilename, bytes);
             }
+            bitmapOutput.Dispose();
+            i.Dispose();
         }
 
         /// <summary>
@@ -385,12 +388,12 @@ namespace DalreNor.Forms
 
                 if (myOpenFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // The filename is stored before the confirmation, so it holds the chosen file
-                    // even when the user answers No.
-                    strCurrentFilename = myOpenFileDialog.FileName;
                     DialogResult intReturn = MsgBox.Show("This will convert a standard image to a crawl image. Convert now?", "Convert Image", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (intReturn == DialogResult.Yes)
                     {
+                        // The filename is stored only once the user answers Yes, so No leaves the
+                        // editor's current file as it was.
+                        strCurrentFilename = myOpenFileDialog.FileName;
                         statusBarPane3.Visible = true;
 
                         subSaveDummyData();
@@ -411,9 +414,8 @@ namespace DalreNor.Forms
         {
             lblConverting.Text = "Converting...";
             progressTimer.Enabled = true;
-            // The path comes from a case-sensitive replace of ".png" with ".rtx"; banner.png
-            // becomes banner.rtx.
-            string strPath = strCurrentFilename.Replace(".png", ".rtx");
+            // The extension is changed to ".rtx" whatever its case; banner.PNG becomes banner.rtx.
+            string strPath = Path.ChangeExtension(strCurrentFilename, ".rtx");
 
             // The old file is deleted first because the writer below appends. This way the file
             // holds only the payload.
@@ -697,9 +699,18 @@ namespace DalreNor.Forms
                 return;
             }
 
-            // Loading a URL fetches it synchronously on the UI thread. Network or XML errors are
-            // not caught here.
-            XDocument xDoc = XDocument.Load(strURL);
+            // Loading a URL fetches it synchronously on the UI thread. A network or XML error is
+            // shown, as for an RSS feed, and no crawl is built.
+            XDocument xDoc;
+            try
+            {
+                xDoc = XDocument.Load(strURL);
+            }
+            catch (Exception ex)
+            {
+                MsgBox.Show("The stock quotes " + strURL + " could not be read." + Environment.NewLine + ex.Message, "Stock Quotes", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // The query is lazy. A finance node missing any of these elements or their data
             // attributes throws NullReferenceException during the foreach.

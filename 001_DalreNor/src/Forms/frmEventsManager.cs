@@ -618,6 +618,7 @@ namespace DalreNor.Forms
 			}
             catch (Exception exError)
             {
+				lvEvents.EndUpdate();
 				MessageBox.Show("An error has occurred: " + exError.Message);
             }
 
@@ -666,20 +667,22 @@ namespace DalreNor.Forms
 
 				if (lviEvent.Tag.ToString() == "New") {
 
-					// The controls are reset to their defaults first, because subSaveSettings
-					// below writes the new file from whatever the controls hold.
-					subSetControls();
-					SaveFileDialog sfdImage = new SaveFileDialog();
-					sfdImage.Filter = "Event files (*.evt)|*.evt";
-					sfdImage.Title = "Save New Event";
-					sfdImage.InitialDirectory = clsGlobals.strEventsFolder;
-					if (sfdImage.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-						objEvent = new clsMediaItem.EventSettings();
-						objEvent.Filename = sfdImage.FileName;
-						objEvent.CommPort = "1";
-						txtCommPort.Text = objEvent.CommPort;
-					} else {
-						return;
+					using (SaveFileDialog sfdImage = new SaveFileDialog()) {
+						sfdImage.Filter = "Event files (*.evt)|*.evt";
+						sfdImage.Title = "Save New Event";
+						sfdImage.InitialDirectory = clsGlobals.strEventsFolder;
+						if (sfdImage.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+							// The controls are reset to their defaults first, because subSaveSettings
+							// below writes the new file from whatever the controls hold. A cancelled
+							// dialog leaves the loaded event and the controls as they were.
+							subSetControls();
+							objEvent = new clsMediaItem.EventSettings();
+							objEvent.Filename = sfdImage.FileName;
+							objEvent.CommPort = "1";
+							txtCommPort.Text = objEvent.CommPort;
+						} else {
+							return;
+						}
 					}
 				} else {
 					objEvent.Filename = lviEvent.Tag.ToString();
@@ -691,9 +694,11 @@ namespace DalreNor.Forms
                     subLoadEvents(cmbLocalAddress.Text);
                     Application.DoEvents();
 				    lviEvent.Tag = objEvent.Filename;
-                    // Only the first list item is selected, whichever file it is; selecting it
-                    // raises this handler again, which loads that file.
+                    // The new event's item is selected; selecting it raises this handler again,
+                    // which loads that file, and the label below names it.
                     foreach (ListViewItem item in lvEvents.Items) {
+                        if (item.Tag.ToString() != Path.GetFullPath(objEvent.Filename)) continue;
+                        lviEvent = item;
                         lvEvents.Focus();
                         lvEvents.Items[item.Index].Selected = true;
 				        break;
@@ -801,7 +806,8 @@ namespace DalreNor.Forms
 
         private void cmdOK_Click(object sender, System.EventArgs e)
         {
-			subSaveSettings();
+			// A save that is refused (no comm port) keeps the dialog open with its edits.
+			if (!subSaveSettings()) return;
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 		private void txtControls_TextChanged(object sender, EventArgs e)
@@ -824,18 +830,18 @@ namespace DalreNor.Forms
         /// </summary>
         private void cmdApply_Click(object sender, System.EventArgs e)
 		{
-			subSaveSettings();
+			if (!subSaveSettings()) return;
 			blnEditMode = false;
 			cmdApply.Enabled = blnEditMode;
 
         }
 
-		private void subSaveSettings()
+		private bool subSaveSettings()
 		{
-			// Nothing is written when the comm port is blank, and the caller gets no sign of this.
+			// Nothing is written when the comm port is blank, and the caller gets false.
 			if (string.IsNullOrEmpty(txtCommPort.Text)) {
 				MsgBox.Show("Comm port must be specified", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
+                return false;
             }
 
 			IniFile objIni = new IniFile(objEvent.Filename);
@@ -849,6 +855,7 @@ namespace DalreNor.Forms
 			strPortSetting = strPortSetting.Replace("None", "N");
 			objIni.IniWriteValue("Event", "PortSetting", strPortSetting);
 			objIni.IniWriteValue("Event", "Comment", txtComment.Text);
+			return true;
 		}
 		private void toolStrip4_Resize(object sender, System.EventArgs e)
 		{
@@ -872,9 +879,9 @@ namespace DalreNor.Forms
 		private void lvEvents_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Delete) {
-				// Deletes the file of the last loaded event, which need not be the focused item;
-				// nothing happens when that file no longer exists.
-				if (System.IO.File.Exists(objEvent.Filename)) {
+				// Deletes the file of the selected event, the last loaded one; nothing happens
+				// with no event selected or when that file no longer exists.
+				if (lvEvents.SelectedItems.Count == 1 && System.IO.File.Exists(objEvent.Filename)) {
 					DialogResult result = MsgBox.Show("Are you sure you want to delete this event?", "Confirm Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if (result == System.Windows.Forms.DialogResult.Yes) {
 						System.IO.File.Delete(objEvent.Filename);

@@ -38,10 +38,12 @@ namespace DalreNor.Forms {
 			// upper-case and the URL lower-cases.
 			string txt = "&stock=" + sch.Tag.ToString().ToLower();
 			string str = txtURL.Text;
-			if(txtURL.Text.Contains(txt)) {
+			// A parameter is matched whole (up to the next "&" or the end), so unticking "T" leaves
+			// "&stock=tsla" alone.
+			if((txtURL.Text + "&").Contains(txt + "&")) {
 				txtURL.Text.Replace(txt, "");
-				if(txtURL.Text.Contains(txt)) {
-					int i = txtURL.Text.IndexOf(txt);
+				if((txtURL.Text + "&").Contains(txt + "&")) {
+					int i = (txtURL.Text + "&").IndexOf(txt + "&");
 					str = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + txt.Length);
 				}
 			}
@@ -55,8 +57,9 @@ namespace DalreNor.Forms {
 		}
 		private void txtSymbol_TextChanged(object sender, EventArgs e) {
 			cmdAdd.Enabled = !string.IsNullOrEmpty(txtSymbol.Text);
-			// While typing a symbol, Enter adds it instead of pressing OK.
-			AcceptButton = cmdAdd;
+			// While typing a symbol, Enter adds it instead of pressing OK; once the box is empty
+			// again (as after Add), Enter presses OK.
+			AcceptButton = cmdAdd.Enabled ? cmdAdd : cmdOK;
 		}
 		private void cmdAdd_Click(object sender, EventArgs e) {
 			if(string.IsNullOrEmpty(txtURL.Text)) {
@@ -65,9 +68,9 @@ namespace DalreNor.Forms {
 			string txt = "&stock=" + txtSymbol.Text.ToString().ToLower();
 			string str = txtURL.Text;
 			// An existing copy is removed first, so re-adding moves the symbol to the end rather
-			// than duplicating it.
-			if(txtURL.Text.Contains(txt)) {
-				int i = str.IndexOf(txt);
+			// than duplicating it. The parameter is matched whole, as when a box is unticked.
+			if((txtURL.Text + "&").Contains(txt + "&")) {
+				int i = (str + "&").IndexOf(txt + "&");
 				str = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + txt.Length);
 			}
 			txtURL.Text = str + txt;

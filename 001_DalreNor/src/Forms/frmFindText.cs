@@ -258,21 +258,29 @@ namespace DalreNor.Forms
             try
             {
                 int iLocationPosi;
+                RegexOptions options = this.chkMatchCase.Checked ? RegexOptions.None : RegexOptions.IgnoreCase;
+                // An empty search term, or one that is not in the text, is reported as not found,
+                // as Replace does, instead of matching between every character.
+                if ((this.txtSearchTerm.Text.Trim().Length == 0) || !Regex.IsMatch(this.objForm.richTextBox1.Text, Regex.Escape(this.txtSearchTerm.Text.Trim()), options))
+                {
+                    MessageBox.Show("String: '" + this.txtSearchTerm.Text + "' not found", "No Matches", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // The search term goes through Regex.Escape and each "$" in the replacement is
                 // doubled, so both are taken literally rather than as pattern syntax or group
                 // substitutions like "$1".
-                this.objForm.richTextBox1.Text = Regex.Replace(this.objForm.richTextBox1.Text, Regex.Escape(this.txtSearchTerm.Text.Trim()), this.txtReplacementText.Text.Trim().Replace("$", "$$"), RegexOptions.IgnoreCase);
+                this.objForm.richTextBox1.Text = Regex.Replace(this.objForm.richTextBox1.Text, Regex.Escape(this.txtSearchTerm.Text.Trim()), this.txtReplacementText.Text.Trim().Replace("$", "$$"), options);
                 if (this.chkMatchCase.Checked)
                 {
-                    // Selects the first place the replacement text now appears, so the user can
-                    // see a result.
-                    iLocationPosi = this.objForm.richTextBox1.Text.IndexOf(this.txtReplacementText.Text, StringComparison.Ordinal);
+                    // Selects the first place the replacement text, as inserted, now appears, so
+                    // the user can see a result.
+                    iLocationPosi = this.objForm.richTextBox1.Text.IndexOf(this.txtReplacementText.Text.Trim(), StringComparison.Ordinal);
                 }
                 else
                 {
-                    iLocationPosi = this.objForm.richTextBox1.Text.IndexOf(this.txtReplacementText.Text, StringComparison.OrdinalIgnoreCase);
+                    iLocationPosi = this.objForm.richTextBox1.Text.IndexOf(this.txtReplacementText.Text.Trim(), StringComparison.OrdinalIgnoreCase);
                 }
-                this.objForm.richTextBox1.Select(iLocationPosi, this.txtReplacementText.Text.Length);
+                this.objForm.richTextBox1.Select(iLocationPosi, this.txtReplacementText.Text.Trim().Length);
                 this.objForm.richTextBox1.ScrollToCaret();
                 this.objForm.Focus();
             }

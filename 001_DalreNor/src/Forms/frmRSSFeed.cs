@@ -143,9 +143,9 @@ namespace DalreNor.Forms
             if (blnSaveFeedsXML && !string.IsNullOrEmpty(strCurrentFilename))
             {
                 System.IO.FileInfo fi = new System.IO.FileInfo(strCurrentFilename);
-                // Strips the extension, so "news.xml" gives "news". That name becomes the Title
-                // and CrawlVariableName of the feed.
-                string strName = fi.Name.Replace(fi.Extension, string.Empty);
+                // Strips the extension, if any, so "news.xml" gives "news". That name becomes the
+                // Title and CrawlVariableName of the feed.
+                string strName = System.IO.Path.GetFileNameWithoutExtension(fi.Name);
 
                 XmlDocument xml = new XmlDocument();
                 xml.Load(strXMLFilename);
