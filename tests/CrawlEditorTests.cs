@@ -214,6 +214,9 @@ namespace Tests
                 Get<ColorGallery>(editor, "ForeColorGallery").SelectedItem = Color.Blue;
                 SaveAs(editor, file);
                 Assert.Equal("Crawl Editor - lobby.png", editor.Text);
+                // A crawl named in capitals (as opened) keeps its picture, with its .rtx beside it.
+                SaveAs(editor, Media("HALL.PNG"));
+                Assert.True(File.Exists(Media("HALL.rtx")) && HasPixel(Media("HALL.PNG"), c => c.A > 200));
             }
             Assert.True(File.Exists(Media("lobby.rtx")));
             using (Image image = Image.FromFile(file))

@@ -50,7 +50,7 @@ namespace DalreNor.Forms
                 dlgSave.InitialDirectory = string.IsNullOrEmpty(strCurrentFilename) ? clsGlobals.strMediaFolder : Path.GetDirectoryName(strCurrentFilename);
                 dlgSave.FileName = Path.GetFileName(strCurrentFilename);
                 if (dlgSave.ShowDialog() != DialogResult.OK) return false;
-                // The .rtx companion is found by replacing ".png", so the extension is kept lower case.
+                // The crawl is kept as a .png, with its .rtx companion beside it.
                 strCurrentFilename = Path.ChangeExtension(dlgSave.FileName, ".png");
                 return true;
             }
@@ -90,7 +90,7 @@ namespace DalreNor.Forms
                 using (MemoryStream msCrawl = new MemoryStream())
                 {
                     new BinaryFormatter().Serialize(msCrawl, htCrawlSettings());
-                    File.WriteAllText(strCurrentFilename.Replace(".png", ".rtx"), Convert.ToBase64String(msCrawl.ToArray()));
+                    File.WriteAllText(Path.ChangeExtension(strCurrentFilename, ".rtx"), Convert.ToBase64String(msCrawl.ToArray()));
                 }
             }
             blnDirty = false;
@@ -136,7 +136,7 @@ namespace DalreNor.Forms
             Hashtable htCrawl = null;
             try
             {
-                using (MemoryStream msCrawl = new MemoryStream(Convert.FromBase64String(File.ReadAllText(strFilename.Replace(".png", ".rtx")))))
+                using (MemoryStream msCrawl = new MemoryStream(Convert.FromBase64String(File.ReadAllText(Path.ChangeExtension(strFilename, ".rtx")))))
                 {
                     htCrawl = new BinaryFormatter().Deserialize(msCrawl) as Hashtable;
                 }
