@@ -68,6 +68,19 @@ namespace Tests
         }
 
         [Fact]
+        public void SendScheduleGoesOnPastASetThatCannotBeFound()
+        {
+            TrafficManagerClient client = Connect();
+            String schedule = MakeApplication(servers.Root, "skip");
+            File.WriteAllText(schedule, "1,Mon,08:00,17:00,Lobby,gone.set\r\n" + File.ReadAllText(schedule));
+
+            client.UploadSchedule(schedule);
+
+            Assert.Contains("Could not locate gone.set", client.TransferMessage);
+            Assert.Equal("welcome", File.ReadAllText(Path.Combine(servers.FtpRoot, "Media", "skip-welcome.png")));
+        }
+
+        [Fact]
         public void UpdatePlayersIsRecordedByTheServer()
         {
             Connect().UpdatePlayers(new List<String> { "Lobby", "Café" });
@@ -128,6 +141,9 @@ namespace Tests
             ftp.SetLastModifiedDateTime("Media/clip.png", DateTime.UtcNow.AddHours(1));
             Assert.True(client.CheckUpload(ftp, media, app, "Media"));
             client.UpdateLastModifiedTime(ftp, media, app, "Media");
+            File.WriteAllText(media, "fixed");
+            File.SetLastWriteTimeUtc(media, File.GetLastWriteTimeUtc(media).AddMinutes(1));
+            Assert.True(client.CheckUpload(ftp, media, app, "Media"));
             File.AppendAllText(media, " and more");
             File.SetLastWriteTimeUtc(media, File.GetLastWriteTimeUtc(media).AddHours(-1));
             Assert.True(client.CheckUpload(ftp, media, app, "Media"));
@@ -141,6 +157,9 @@ namespace Tests
             File.WriteAllText(Path.Combine(app, "Media", "companions-promo.rtx"), "crawl");
             File.WriteAllText(Path.Combine(app, "Media", "companions-promo.dat"), "data");
             File.WriteAllText(Path.Combine(app, "Media", "companions-welcome.var"), "variables");
+            File.WriteAllText(Path.Combine(app, "Media", "companions-logo.PNG"), "logo");
+            File.WriteAllText(Path.Combine(app, "Media", "companions-logo.dat"), "text");
+            File.AppendAllText(Path.Combine(app, "Sets", "companions.set"), "Zone3=" + Path.Combine(app, "Media", "companions-logo.PNG") + ",5,0\r\n");
             client.OverwriteOption = TrafficManagerClient.OVERWRITE_ALL_FILES;
 
             client.UploadSetFiles(Path.Combine(app, "Sets", "companions.set"), app);
@@ -150,6 +169,7 @@ namespace Tests
             Assert.Equal("crawl", File.ReadAllText(Path.Combine(servers.FtpRoot, "Media", "companions-promo.rtx")));
             Assert.False(File.Exists(Path.Combine(servers.FtpRoot, "Media", "companions-promo.dat")));
             Assert.Equal("variables", File.ReadAllText(Path.Combine(servers.FtpRoot, "Media", "companions-welcome.var")));
+            Assert.Equal("text", File.ReadAllText(Path.Combine(servers.FtpRoot, "Media", "companions-logo.dat")));
         }
     }
 }

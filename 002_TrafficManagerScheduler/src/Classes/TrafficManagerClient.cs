@@ -256,9 +256,12 @@ namespace TrafficManagerScheduler.Classes
                 String defaultDirectory;
 
                 // A set file that cannot be found is looked up under the folders of
-                // StartupPath\Application.
+                // StartupPath\Application. Where it is not there either, "" is returned, which
+                // UploadFile skips; UploadSetFiles then reports the set as not located.
                 defaultDirectory = Application.StartupPath + "\\Application";
                 filename = GuessFilePath(filename, defaultDirectory);
+                if (filename.Length == 0)
+                    return filename;
             }
 
             String[] lines;
@@ -343,11 +346,12 @@ namespace TrafficManagerScheduler.Classes
 
                 fileInfo = new FileInfo(filepath);
 
-                // Skips only when all three hold: the remote file exists, it is no newer than the
-                // local write time, and it has the same size. A size change always forces an
-                // upload.
+                // Skips only when all three hold: the remote file exists, its time (in UTC, whole
+                // seconds) is the local UTC write time that UpdateLastModifiedTime stamped, and it
+                // has the same size. A later local edit or a size change forces an upload.
                 if(ftp.FileExists(remoteName) &&
-                    ftp.GetLastModifiedDateTime(remoteName) <= File.GetLastWriteTime(filepath) &&
+                    Math.Floor((File.GetLastWriteTimeUtc(filepath) -
+                        ftp.GetLastModifiedDateTime(remoteName).ToUniversalTime()).TotalSeconds) == 0 &&
                     ftp.GetFileSize(remoteName) == fileInfo.Length)
                 {
                     transferMessage = transferMessage + "    No changes detected, skipping " + filepath + "\r\n";
@@ -541,17 +545,17 @@ namespace TrafficManagerScheduler.Classes
                     switch (extension)
                     {
                         case ".dat":
-                            // The companion name is built by replacing ".png". For "C:\M\a.png"
-                            // with a.rtx present, "C:\M\a.rtx" is added.
-                            filesToLookupAndUpload.Add(fullfilepath.Replace(".png", ".dat"));
+                            // The companion name is built by changing the extension. For
+                            // "C:\M\a.png" with a.rtx present, "C:\M\a.rtx" is added.
+                            filesToLookupAndUpload.Add(Path.ChangeExtension(fullfilepath, ".dat"));
                             continue;
 
                         case ".rtx":
-                            filesToLookupAndUpload.Add(fullfilepath.Replace(".png", ".rtx"));
+                            filesToLookupAndUpload.Add(Path.ChangeExtension(fullfilepath, ".rtx"));
                             continue;
 
                         case ".var":
-                            filesToLookupAndUpload.Add(fullfilepath.Replace(".png", ".var"));
+                            filesToLookupAndUpload.Add(Path.ChangeExtension(fullfilepath, ".var"));
                             continue;
                     }
                 }
