@@ -126,8 +126,8 @@ namespace TrafficManagerScheduler.Classes
                             // decimal numeric entity
                             stringBuilder.Append("&#");
                             // Invariant culture keeps the digits plain ASCII whatever the user's
-                            // locale; surrogate pairs are written as two separate entities.
-                            stringBuilder.Append(((int)text[i]).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                            // locale; a surrogate pair is written as one entity of its code point.
+                            stringBuilder.Append((char.IsSurrogatePair(text, i) ? char.ConvertToUtf32(text, i++) : (int)text[i]).ToString(System.Globalization.CultureInfo.InvariantCulture));
                             stringBuilder.Append(";");
                         } else
                             stringBuilder.Append(text[i]);

@@ -227,24 +227,30 @@ namespace TrafficManagerScheduler.Classes
             temp_fname = Path.GetTempPath() + Path.GetFileName(filename);
             fs = File.Create(temp_fname);
             writer = new StreamWriter(fs);
-            foreach (String line in lines)
+            try
             {
-                values = line.Split(new Char[] { ',' });
-
-                // check for path
-                if(values.Count() >= 6)
+                foreach (String line in lines)
                 {
-                    justfilename = Path.GetFileName(values[5]);
+                    values = line.Split(new Char[] { ',' });
 
-                    // A value ending in a separator has an empty file name, so it is kept as
-                    // written.
-                    if(justfilename.Length > 0)
-                        values[5] = justfilename;
+                    // check for path
+                    if(values.Count() >= 6)
+                    {
+                        justfilename = Path.GetFileName(values[5]);
+
+                        // A value ending in a separator has an empty file name, so it is kept as
+                        // written.
+                        if(justfilename.Length > 0)
+                            values[5] = justfilename;
+                    }
+
+                    writer.WriteLine(String.Join(",", values));
                 }
-
-                writer.WriteLine(String.Join(",", values));
             }
-            writer.Close();
+            finally
+            {
+                writer.Close();
+            }
 
             return temp_fname;
         }
@@ -571,7 +577,7 @@ namespace TrafficManagerScheduler.Classes
 
         /// <summary>
         /// Returns false when the source file is missing or none of the extensions gives an
-        /// existing sibling. The sibling is found by replacing the extension text in the full path.
+        /// existing sibling. The sibling is found by changing the extension of the full path.
         /// </summary>
         public static Boolean blnOtherFileExists(String strFullPath, String[] strExtensions)
         {
@@ -581,7 +587,7 @@ namespace TrafficManagerScheduler.Classes
                 // the other direction
                 foreach (var extension in strExtensions)
                 {
-                    var reversedExtensionFileName = fileInfo.FullName.Replace(fileInfo.Extension, extension);
+                    var reversedExtensionFileName = Path.ChangeExtension(fileInfo.FullName, extension);
                     if (File.Exists(reversedExtensionFileName))
                         return true;
                 }
@@ -602,7 +608,7 @@ namespace TrafficManagerScheduler.Classes
                 // the other direction
                 foreach (var extension in strExtensions)
                 {
-                    var reversedExtensionFileName = fileInfo.FullName.Replace(fileInfo.Extension, extension);
+                    var reversedExtensionFileName = Path.ChangeExtension(fileInfo.FullName, extension);
                     if (File.Exists(reversedExtensionFileName))
                         return extension;
                 }
