@@ -138,8 +138,9 @@ namespace Tests
 
             client.OverwriteOption = TrafficManagerClient.OVERWRITE_OLDER_FILES;
             Assert.False(client.CheckUpload(ftp, media, app, "Media"));
+            // A newer copy on the server is left; a local edit since the last upload is sent.
             ftp.SetLastModifiedDateTime("Media/clip.png", DateTime.UtcNow.AddHours(1));
-            Assert.True(client.CheckUpload(ftp, media, app, "Media"));
+            Assert.False(client.CheckUpload(ftp, media, app, "Media"));
             client.UpdateLastModifiedTime(ftp, media, app, "Media");
             File.WriteAllText(media, "fixed");
             File.SetLastWriteTimeUtc(media, File.GetLastWriteTimeUtc(media).AddMinutes(1));

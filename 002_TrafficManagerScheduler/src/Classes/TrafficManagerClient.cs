@@ -352,12 +352,13 @@ namespace TrafficManagerScheduler.Classes
 
                 fileInfo = new FileInfo(filepath);
 
-                // Skips only when all three hold: the remote file exists, its time (in UTC, whole
-                // seconds) is the local UTC write time that UpdateLastModifiedTime stamped, and it
-                // has the same size. A later local edit or a size change forces an upload.
+                // Skips only when all three hold: the remote file exists, it is no older than the
+                // local write time (in UTC, to the whole second that UpdateLastModifiedTime
+                // stamps), and it has the same size. A later local edit or a size change forces an
+                // upload.
                 if(ftp.FileExists(remoteName) &&
                     Math.Floor((File.GetLastWriteTimeUtc(filepath) -
-                        ftp.GetLastModifiedDateTime(remoteName).ToUniversalTime()).TotalSeconds) == 0 &&
+                        ftp.GetLastModifiedDateTime(remoteName).ToUniversalTime()).TotalSeconds) <= 0 &&
                     ftp.GetFileSize(remoteName) == fileInfo.Length)
                 {
                     transferMessage = transferMessage + "    No changes detected, skipping " + filepath + "\r\n";
