@@ -17,5 +17,5 @@ export http_proxy=http://127.0.0.1:8791 no_proxy=127.0.0.1,localhost
 export DALRENOR_MAIL_CLIENT="$PWD/stubs/MailClient/mail_client.sh" DALRENOR_MAIL_OUTBOX="$data/outbox"
 echo "FTP root: $data/ftp   players updated: $data/updates.txt   mail outbox: $data/outbox"
 export MONO_IOMAP=all
-exe=001_DalreNor/bin/Release/DalreNor.exe
+exe=DalreNor/bin/Release/DalreNor.exe
 if [ -n "$DISPLAY" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
