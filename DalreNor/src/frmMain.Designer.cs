@@ -848,11 +848,11 @@ namespace DalreNor
             this.updnDwell.EditorImage = null;
             this.updnDwell.Id = "501661c3-5ae6-429a-b027-e6ebd37e9532";
             this.updnDwell.InformativenessExcludedLevels.Add("Elegant.Ui.NumericUpDownInformativenessLevel:NumericUpDownWithLabel");
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeEditMediaAndZoneTabs();
+            InitializeZonesAndMediaPane();
+            InitializeStatusBarAndShareTab();
+            InitializeRibbonAndApplicationMenu();
+            InitializeCreateTab();
         }
     }
 }

@@ -10,7 +10,7 @@ namespace DalreNor
     
     public partial class frmMain
     {
-        private void InitializeComponentPart5()
+        private void InitializeRibbonAndApplicationMenu()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.cmdTrafficManager.ScreenTip.Image = global::DalreNor.Properties.Resources.palmsun_trans;

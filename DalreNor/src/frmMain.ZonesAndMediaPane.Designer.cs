@@ -12,7 +12,7 @@ namespace DalreNor
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeZonesAndMediaPane()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             // 

@@ -11,7 +11,7 @@ namespace DalreNor
         /// <summary>
         /// Decimal bits {7,0,0,-2147483648} set the sign bit, so the crawl speed minimum is -7.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeEditMediaAndZoneTabs()
         {
             ((Elegant.Ui.Control)this.updnDwell).InformativenessFixedLevel = "Elegant.Ui.NumericUpDownInformativenessLevel:NumericUpDownWithImageAndLabel";
             ((Elegant.Ui.Control)this.updnDwell).InformativenessMinimumLevel = "Elegant.Ui.NumericUpDownInformativenessLevel:NumericUpDownWithImage";

@@ -4,7 +4,7 @@ namespace DalreNor
     {
         private System.Windows.Forms.Timer timer1;
 
-        private void InitializeComponentPart4()
+        private void InitializeStatusBarAndShareTab()
         {
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.togbZone4.Size = new System.Drawing.Size(313, 23);

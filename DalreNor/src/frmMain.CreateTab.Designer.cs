@@ -10,7 +10,7 @@ namespace DalreNor
 
     public partial class frmMain
     {
-        private void InitializeComponentPart6()
+        private void InitializeCreateTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.cmbAddExternalVideo.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
