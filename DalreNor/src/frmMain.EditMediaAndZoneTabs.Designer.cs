@@ -19,14 +19,8 @@ namespace DalreNor
             this.updnDwell.LabelAreaWidthTemplate = "Transition";
             this.updnDwell.LabelText = "Dwell";
             this.updnDwell.Location = new Point(4, 2);
-            Elegant.Ui.NumericUpDown numericUpDownDwell1 = this.updnDwell;
-            int[] dwellBits1 = new int[4] { 99999, 0, 0, 0 };
-            Decimal dwellNum1 = new Decimal(dwellBits1);
-            numericUpDownDwell1.Maximum = dwellNum1;
-            Elegant.Ui.NumericUpDown numericUpDownDwell2 = this.updnDwell;
-            int[] dwellBits2 = new int[4] { 1, 0, 0, 0 };
-            Decimal dwellNum2 = new Decimal(dwellBits2);
-            numericUpDownDwell2.Minimum = dwellNum2;
+            this.updnDwell.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
+            this.updnDwell.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.updnDwell.Name = "updnDwell";
             this.updnDwell.ScreenTip.Caption = "Dwell";
             this.updnDwell.ScreenTip.Image = Properties.Resources.Dwell_Small;
@@ -36,10 +30,7 @@ namespace DalreNor
             new ControlImage("Normal", Properties.Resources.Dwell_Small)});
             this.updnDwell.TabIndex = 12;
             this.updnDwell.TextEditorWidth = 66;
-            Elegant.Ui.NumericUpDown numericUpDownDwell3 = this.updnDwell;
-            int[] dwellBits3 = new int[4] { 1, 0, 0, 0 };
-            Decimal dwellNum3 = new Decimal(dwellBits3);
-            numericUpDownDwell3.Value = dwellNum3;
+            this.updnDwell.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.updnDwell.ValueChanged += new EventHandler(this.updnDwell_ValueChanged);
             this.cmbTransitions.DrawMode = DrawMode.Normal;
             this.cmbTransitions.DroppedDown = false;
@@ -198,11 +189,9 @@ namespace DalreNor
             this.cmbEventName.FormatString = "";
             this.cmbEventName.FormattingEnabled = false;
             this.cmbEventName.Id = "9737e73d-b3cf-469b-beae-77bfc6ecbaf6";
-            ComboBoxItemCollection boxItemCollection1 = this.cmbEventName.Items;
-            object[] objArray1 = new object[] {
+            this.cmbEventName.Items.AddRange(new object[] {
             "None",
-            "Browse..."};
-            boxItemCollection1.AddRange(objArray1);
+            "Browse..."});
             this.cmbEventName.Location = new Point(4, 2);
             this.cmbEventName.Name = "cmbEventName";
             this.cmbEventName.Size = new Size(188, 19);
@@ -489,14 +478,8 @@ namespace DalreNor
             this.numericUpDownCrawlSpeed.Id = "d08d2d21-1b95-439b-8d90-f369c88c1c74";
             this.numericUpDownCrawlSpeed.LabelText = "Crawl Speed";
             this.numericUpDownCrawlSpeed.Location = new Point(48, 2);
-            Elegant.Ui.NumericUpDown numericUpDown1 = this.numericUpDownCrawlSpeed;
-            int[] bits1 = new int[4] { 7, 0, 0, 0 };
-            Decimal num1 = new Decimal(bits1);
-            numericUpDown1.Maximum = num1;
-            Elegant.Ui.NumericUpDown numericUpDown2 = this.numericUpDownCrawlSpeed;
-            int[] bits2 = new int[4] { 7, 0, 0, -2147483648 };
-            Decimal num2 = new Decimal(bits2);
-            numericUpDown2.Minimum = num2;
+            this.numericUpDownCrawlSpeed.Maximum = new decimal(new int[] { 7, 0, 0, 0 });
+            this.numericUpDownCrawlSpeed.Minimum = new decimal(new int[] { 7, 0, 0, -2147483648 });
             this.numericUpDownCrawlSpeed.Name = "numericUpDownCrawlSpeed";
             this.numericUpDownCrawlSpeed.Padding = new Padding(0, 23, 0, 0);
             this.numericUpDownCrawlSpeed.ScreenTip.Caption = "Crawl Speed";
@@ -504,10 +487,7 @@ namespace DalreNor
             this.numericUpDownCrawlSpeed.Size = new Size(109, 42);
             this.numericUpDownCrawlSpeed.TabIndex = 11;
             this.numericUpDownCrawlSpeed.TextEditorWidth = 19;
-            Elegant.Ui.NumericUpDown numericUpDown3 = this.numericUpDownCrawlSpeed;
-            int[] bits3 = new int[4] { 3, 0, 0, 0 };
-            Decimal num3 = new Decimal(bits3);
-            numericUpDown3.Value = num3;
+            this.numericUpDownCrawlSpeed.Value = new decimal(new int[] { 3, 0, 0, 0 });
             this.numericUpDownCrawlSpeed.ValueChanged += new EventHandler(this.numericUpDownCrawlSpeed_ValueChanged);
             this.ZoneDimensionsRibbonGroup.Controls.Add(this.numericUpDownZoneWidth);
             this.ZoneDimensionsRibbonGroup.Controls.Add(this.numericUpDownZoneHeight);
@@ -527,10 +507,7 @@ namespace DalreNor
             this.numericUpDownZoneLeft.Id = "db0066a5-fb96-4f77-8fcb-91708dea9910";
             this.numericUpDownZoneLeft.LabelText = "Left:";
             this.numericUpDownZoneLeft.Location = new Point(122, 2);
-            Elegant.Ui.NumericUpDown numericUpDown4 = this.numericUpDownZoneLeft;
-            int[] bits4 = new int[4] { 4096, 0, 0, 0 };
-            Decimal num4 = new Decimal(bits4);
-            numericUpDown4.Maximum = num4;
+            this.numericUpDownZoneLeft.Maximum = new decimal(new int[] { 4096, 0, 0, 0 });
             this.numericUpDownZoneLeft.Name = "numericUpDownZoneLeft";
             this.numericUpDownZoneLeft.Size = new Size(116, 22);
             this.numericUpDownZoneLeft.SmallImages.Images.AddRange(new ControlImage[] {
@@ -544,10 +521,7 @@ namespace DalreNor
             this.numericUpDownZoneTop.LabelAreaWidthTemplate = "Left:";
             this.numericUpDownZoneTop.LabelText = "Top:";
             this.numericUpDownZoneTop.Location = new Point(122, 24);
-            Elegant.Ui.NumericUpDown numericUpDown5 = this.numericUpDownZoneTop;
-            int[] bits5 = new int[4] { 4096, 0, 0, 0 };
-            Decimal num5 = new Decimal(bits5);
-            numericUpDown5.Maximum = num5;
+            this.numericUpDownZoneTop.Maximum = new decimal(new int[] { 4096, 0, 0, 0 });
             this.numericUpDownZoneTop.Name = "numericUpDownZoneTop";
             this.numericUpDownZoneTop.Size = new Size(116, 22);
             this.numericUpDownZoneTop.SmallImages.Images.AddRange(new ControlImage[] {
@@ -570,10 +544,7 @@ namespace DalreNor
             this.numericUpDownZoneWidth.LabelAreaWidthTemplate = "Height:";
             this.numericUpDownZoneWidth.LabelText = "Width:";
             this.numericUpDownZoneWidth.Location = new Point(4, 2);
-            Elegant.Ui.NumericUpDown numericUpDown6 = this.numericUpDownZoneWidth;
-            int[] bits6 = new int[4] { 4096, 0, 0, 0 };
-            Decimal num6 = new Decimal(bits6);
-            numericUpDown6.Maximum = num6;
+            this.numericUpDownZoneWidth.Maximum = new decimal(new int[] { 4096, 0, 0, 0 });
             this.numericUpDownZoneWidth.Name = "numericUpDownZoneWidth";
             this.numericUpDownZoneWidth.Padding = new Padding(2, 0, 0, 0);
             this.numericUpDownZoneWidth.Size = new Size(142, 22);
@@ -587,10 +558,7 @@ namespace DalreNor
             this.numericUpDownZoneHeight.Id = "ea507a5a-4138-41a3-8b5e-6671b0e84461";
             this.numericUpDownZoneHeight.LabelText = "Height:";
             this.numericUpDownZoneHeight.Location = new Point(4, 24);
-            Elegant.Ui.NumericUpDown numericUpDown7 = this.numericUpDownZoneHeight;
-            int[] bits7 = new int[4] { 4096, 0, 0, 0 };
-            Decimal num7 = new Decimal(bits7);
-            numericUpDown7.Maximum = num7;
+            this.numericUpDownZoneHeight.Maximum = new decimal(new int[] { 4096, 0, 0, 0 });
             this.numericUpDownZoneHeight.Name = "numericUpDownZoneHeight";
             this.numericUpDownZoneHeight.Padding = new Padding(2, 0, 0, 0);
             this.numericUpDownZoneHeight.Size = new Size(142, 22);
