@@ -55,9 +55,7 @@ namespace DalreNor
             this.updnLeft.Id = "46a791ba-8e46-4885-8c29-cfee00bdde76";
             this.updnLeft.LabelText = "Left";
             this.updnLeft.Location = new Point(0x16, 0x20);
-            NumericUpDown updnLeft = this.updnLeft;
-            int[] bits = new int[] { 0x1680, 0, 0, 0 };
-            updnLeft.Maximum = new decimal(bits);
+            this.updnLeft.Maximum = new decimal(new int[] { 0x1680, 0, 0, 0 });
             this.updnLeft.Name = "updnLeft";
             this.updnLeft.Size = new Size(0x55, 0x15);
             this.updnLeft.TabIndex = 1;
@@ -68,9 +66,7 @@ namespace DalreNor
             this.updnTop.LabelAreaWidthTemplate = "Left";
             this.updnTop.LabelText = "Top";
             this.updnTop.Location = new Point(0x16, 0x44);
-            NumericUpDown updnTop = this.updnTop;
-            int[] numArray2 = new int[] { 0x1680, 0, 0, 0 };
-            updnTop.Maximum = new decimal(numArray2);
+            this.updnTop.Maximum = new decimal(new int[] { 0x1680, 0, 0, 0 });
             this.updnTop.Name = "updnTop";
             this.updnTop.Size = new Size(0x55, 0x15);
             this.updnTop.TabIndex = 2;
@@ -81,9 +77,7 @@ namespace DalreNor
             this.updnWidth.LabelAreaWidthTemplate = "Height";
             this.updnWidth.LabelText = "Width";
             this.updnWidth.Location = new Point(0x8e, 0x20);
-            NumericUpDown updnWidth = this.updnWidth;
-            int[] numArray3 = new int[] { 0x1680, 0, 0, 0 };
-            updnWidth.Maximum = new decimal(numArray3);
+            this.updnWidth.Maximum = new decimal(new int[] { 0x1680, 0, 0, 0 });
             this.updnWidth.Name = "updnWidth";
             this.updnWidth.Size = new Size(0x60, 0x15);
             this.updnWidth.TabIndex = 3;
@@ -93,9 +87,7 @@ namespace DalreNor
             this.updnHeight.Id = "54eec9c2-5886-4422-97e0-cf6a94dc9b5b";
             this.updnHeight.LabelText = "Height";
             this.updnHeight.Location = new Point(0x8e, 0x44);
-            NumericUpDown updnHeight = this.updnHeight;
-            int[] numArray4 = new int[] { 0x1680, 0, 0, 0 };
-            updnHeight.Maximum = new decimal(numArray4);
+            this.updnHeight.Maximum = new decimal(new int[] { 0x1680, 0, 0, 0 });
             this.updnHeight.Name = "updnHeight";
             this.updnHeight.Size = new Size(0x60, 0x15);
             this.updnHeight.TabIndex = 4;
