@@ -328,7 +328,7 @@ namespace DalreNor
         /// <summary>
         /// Two Zones.
         /// </summary>
-        private void button4_Click(object sender, EventArgs e)
+        private void cmdTwoZones_Click(object sender, EventArgs e)
         {
             this.subEnableZones(2);
         }

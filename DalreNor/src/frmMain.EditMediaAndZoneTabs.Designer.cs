@@ -343,7 +343,7 @@ namespace DalreNor
             new ControlImage("Normal", Properties.Resources.Zone2of5_32)});
             this.cmdTwoZones.TabIndex = 5;
             this.cmdTwoZones.Text = "Two Zones";
-            this.cmdTwoZones.Click += new EventHandler(this.button4_Click);
+            this.cmdTwoZones.Click += new EventHandler(this.cmdTwoZones_Click);
             this.cmdThreeZones.Font = new Font("Segoe UI", 8.25f);
             this.cmdThreeZones.Id = "984af9bb-a80a-4552-b0f8-163a6800c608";
             this.cmdThreeZones.Location = new Point(2, 107);
