@@ -185,18 +185,18 @@ namespace DalreNor.Controls
         /// </summary>
         public void SelectZone(string strZoneNumber)
         {
-            foreach (Panel var in panel0.Controls)
+            foreach (Panel pnlZone in panel0.Controls)
             {
-                if (var.Name == "panel" + strZoneNumber)
+                if (pnlZone.Name == "panel" + strZoneNumber)
                 {
-                    var.BackColor = Color.FromKnownColor(KnownColor.Highlight);
+                    pnlZone.BackColor = Color.FromKnownColor(KnownColor.Highlight);
                 }
                 else
                 {
                     // Unselected zones are reset to ButtonFace, which differs from their designer
                     // colour ButtonHighlight. After the first call, zones no longer look as they
                     // did at start.
-                    var.BackColor = Color.FromKnownColor(KnownColor.ButtonFace);
+                    pnlZone.BackColor = Color.FromKnownColor(KnownColor.ButtonFace);
                 }
             }
         }
