@@ -169,7 +169,7 @@ namespace DalreNor
 
                     // opacity is a percent of transparency: alpha is scaled by (100 - opacity) /
                     // 100. 0 keeps the image as is, 25 gives 0.75, and 100 makes it invisible.
-                    matrix.Matrix33 = (float)(100.00f - opacity) / 100.00f;
+                    matrix.Matrix33 = (100.00f - opacity) / 100.00f;
 
                     //create image attributes  
                     using (ImageAttributes attributes = new ImageAttributes())
@@ -956,7 +956,7 @@ namespace DalreNor
             // Matches names starting with the typed character in either case. The query is
             // deferred, so each foreach below re-reads the list.
             IEnumerable<ItemInfoTuple<string, bool, int>> big = from item in imageListView1.Items 
-                                 where item.Text.ToString().StartsWith(char.ToLower(letter).ToString()) || item.Text.ToString().StartsWith(char.ToUpper(letter).ToString()) 
+                                 where item.Text.StartsWith(char.ToLower(letter).ToString()) || item.Text.StartsWith(char.ToUpper(letter).ToString()) 
                                  orderby (item.Index) 
                                  select new ItemInfoTuple<string, bool, int>(item.Text, item.Selected, item.Index);
 
