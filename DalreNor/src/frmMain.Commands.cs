@@ -761,14 +761,14 @@ namespace DalreNor
                     }
                 }
 
-                // create a new process using the network player
-                Process objPlayer = new Process();
-                objPlayer.EnableRaisingEvents = true;
-                objPlayer.StartInfo.WorkingDirectory = Application.StartupPath;
-                objPlayer.StartInfo.FileName = strICFolder + "IC.exe";
-                if (File.Exists(objPlayer.StartInfo.FileName))
+                // start Instant Crawl in a new process
+                Process objInstantCrawl = new Process();
+                objInstantCrawl.EnableRaisingEvents = true;
+                objInstantCrawl.StartInfo.WorkingDirectory = Application.StartupPath;
+                objInstantCrawl.StartInfo.FileName = strICFolder + "IC.exe";
+                if (File.Exists(objInstantCrawl.StartInfo.FileName))
                 {
-                    objPlayer.Start();
+                    objInstantCrawl.Start();
                 }
             }
             else
@@ -803,7 +803,7 @@ namespace DalreNor
             // disk.
             if (clsGlobals.blnSaved && !string.IsNullOrEmpty(clsGlobals.strSetPathAndFilename))
             {
-                string strSetFullPath = System.IO.Path.GetTempPath();
+                string strTempFolder = System.IO.Path.GetTempPath();
 
                 // subExportPlaylist expects to have these set
                 frmExport frmExport = new DalreNor.Forms.frmExport();
@@ -812,10 +812,10 @@ namespace DalreNor
                 frmExport.cmbDefaultSet.Text = clsGlobals.strSetPathAndFilename;
 
                 // The last e-mail's export is cleared first, so only this playlist is attached.
-                if (Directory.Exists(strSetFullPath + "MX5Player")) Directory.Delete(strSetFullPath + "MX5Player", true);
-                if (clsFunctions.subCreateFolders(strSetFullPath))
+                if (Directory.Exists(strTempFolder + "MX5Player")) Directory.Delete(strTempFolder + "MX5Player", true);
+                if (clsFunctions.subCreateFolders(strTempFolder))
                 {
-                    frmExport.subExportPlaylist(strSetFullPath, clsGlobals.strSetFilename);
+                    frmExport.subExportPlaylist(strTempFolder, clsGlobals.strSetFilename);
                 }
                 frmExport.Dispose();
 
@@ -823,7 +823,7 @@ namespace DalreNor
                 lstFiles.Clear();
                 // GetTempPath ends with a separator, so this names an MX5Player folder directly
                 // under the temp folder.
-                DirSearch(strSetFullPath + "MX5Player");
+                DirSearch(strTempFolder + "MX5Player");
                 string[] strAttachments = lstFiles.ToArray();
 
                 // send the message
@@ -955,28 +955,28 @@ namespace DalreNor
 
             // Matches names starting with the typed character in either case. The query is
             // deferred, so each foreach below re-reads the list.
-            IEnumerable<ItemInfoTuple<string, bool, int>> big = from item in imageListView1.Items 
+            IEnumerable<ItemInfoTuple<string, bool, int>> matches = from item in imageListView1.Items 
                                  where item.Text.StartsWith(char.ToLower(letter).ToString()) || item.Text.StartsWith(char.ToUpper(letter).ToString()) 
                                  orderby (item.Index) 
                                  select new ItemInfoTuple<string, bool, int>(item.Text, item.Selected, item.Index);
 
-            foreach (ItemInfoTuple<string, bool, int> thing in big)
+            foreach (ItemInfoTuple<string, bool, int> match in matches)
             {
                 // Remembers the selected matching item, if any. With none, the first match is
                 // picked below.
-                if (thing.Selected)
+                if (match.Selected)
                 {
                     //check for previously selected item and if it starts with the same letter as to be selected
-                    currentSelectedStartsWithLetter = thing.Name;
+                    currentSelectedStartsWithLetter = match.Name;
                     break;
                 }
             }
 
             // The matches are walked twice, so past the last one the jump wraps to the first.
-            foreach (ItemInfoTuple<string, bool, int> thing in big.Concat(big))
+            foreach (ItemInfoTuple<string, bool, int> match in matches.Concat(matches))
             {
                 //next items with the same letter
-                if ((thing.Selected) || thing.Name == currentSelectedStartsWithLetter)
+                if ((match.Selected) || match.Name == currentSelectedStartsWithLetter)
                 {
                     //item is already selected/has same letter as selected preceding one
                     currentSelectedStartsWithLetter = string.Empty;
@@ -985,8 +985,8 @@ namespace DalreNor
                 {
                     //first or next item after previous selected, wherever it is in the list
                     imageListView1.ClearSelection();
-                    imageListView1.Items[thing.Index].Selected = true;
-                    imageListView1.EnsureVisible(thing.Index);
+                    imageListView1.Items[match.Index].Selected = true;
+                    imageListView1.EnsureVisible(match.Index);
                     break;
                 }
             }
