@@ -155,7 +155,7 @@ namespace DalreNor.Forms
                                             finally
                                             {
                                                 if (fontBrush != null)
-                                                    ((IDisposable)fontBrush).Dispose();
+                                                    fontBrush.Dispose();
                                             }
                                         }
                                     }
@@ -186,7 +186,7 @@ namespace DalreNor.Forms
                                                 finally
                                                 {
                                                     if (penOutline != null)
-                                                        ((IDisposable)penOutline).Dispose();
+                                                        penOutline.Dispose();
                                                 }
 
                                                 // Fill the path with the foreground color
@@ -195,7 +195,7 @@ namespace DalreNor.Forms
                                             finally
                                             {
                                                 if (myPath != null)
-                                                    ((IDisposable)myPath).Dispose();
+                                                    myPath.Dispose();
                                             }
                                         }
                                         else if (l.Effect == RichEdit50.TextEffect.Shadow)
@@ -212,7 +212,7 @@ namespace DalreNor.Forms
                                             finally
                                             {
                                                 if (myMatrix != null)
-                                                    ((IDisposable)myMatrix).Dispose();
+                                                    myMatrix.Dispose();
                                             }
                                             SolidBrush ShadowBrush = new SolidBrush(l.EffectColor);
                                             try
@@ -224,7 +224,7 @@ namespace DalreNor.Forms
                                             finally
                                             {
                                                 if (ShadowBrush != null)
-                                                    ((IDisposable)ShadowBrush).Dispose();
+                                                    ShadowBrush.Dispose();
                                             }
 
                                             // Reset the graphics transformation.
@@ -238,13 +238,13 @@ namespace DalreNor.Forms
                                 finally
                                 {
                                     if (stringFormat != null)
-                                        ((IDisposable)stringFormat).Dispose();
+                                        stringFormat.Dispose();
                                 }
                             }
                             finally
                             {
                                 if (textBrush != null)
-                                    ((IDisposable)textBrush).Dispose();
+                                    textBrush.Dispose();
                             }
                         }
                     }
@@ -253,7 +253,7 @@ namespace DalreNor.Forms
             finally
             {
                 if (graphicsImage != null)
-                    ((IDisposable)graphicsImage).Dispose();
+                    graphicsImage.Dispose();
             }
 
             // WriteAllBytes overwrites any existing file at strCurrentFilename.

@@ -65,7 +65,7 @@ namespace DalreNor.Forms {
 			if(string.IsNullOrEmpty(txtURL.Text)) {
 				txtURL.Text = "http://data.vendor.example/stocks.php?";
 			}
-			string txt = "&stock=" + txtSymbol.Text.ToString().ToLower();
+			string txt = "&stock=" + txtSymbol.Text.ToLower();
 			string str = txtURL.Text;
 			// An existing copy is removed first, so re-adding moves the symbol to the end rather
 			// than duplicating it. The parameter is matched whole, as when a box is unticked.
@@ -79,7 +79,7 @@ namespace DalreNor.Forms {
 			txtURL.ScrollToCaret();
 			// Ticking a box that was unticked raises chkSymbol_CheckedChanged, which removes and
 			// re-appends the same parameter, leaving one copy.
-			Elegant.Ui.CheckBox symbol = FindControlByTag(txtSymbol.Text.ToString().ToUpper());
+			Elegant.Ui.CheckBox symbol = FindControlByTag(txtSymbol.Text.ToUpper());
 			if(symbol != null) {
 				symbol.Checked = true;
 			}

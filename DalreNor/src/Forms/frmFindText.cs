@@ -286,7 +286,7 @@ namespace DalreNor.Forms
             }
             catch (Exception exception)
             {
-                MsgBox.Show(exception.Message.ToString(), "Error");
+                MsgBox.Show(exception.Message, "Error");
             }
         }
 
