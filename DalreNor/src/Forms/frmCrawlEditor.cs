@@ -534,8 +534,7 @@ namespace DalreNor.Forms
             // The location and scale are kept in fields for later use.
             strLocation = strZipCode;
             blnFahrenheitScale = blnFahrenheit;
-            Conditions cndWeather = new Conditions();
-            cndWeather = clsWeather.GetCurrentConditions(strZipCode);
+            Conditions cndWeather = clsWeather.GetCurrentConditions(strZipCode);
 
             if (cndWeather != null)
             {
@@ -545,8 +544,7 @@ namespace DalreNor.Forms
                 string strTemp1 = (blnFahrenheit ? cndWeather.TempF + "°F   " : cndWeather.TempC + "°C   ") + cndWeather.Humidity + "   " + cndWeather.Wind;
                 subAddControl(strCurrent, cndWeather.Icon);
                 subAddControl(strTemp1, string.Empty);
-                List<Conditions> info = new List<Conditions>();
-                info = clsWeather.GetForecast(strZipCode);
+                List<Conditions> info = clsWeather.GetForecast(strZipCode);
                 foreach (Conditions Day in info)
                 {
                     string strDay = strFullDayName(Day.DayOfWeek) + ":  " + Day.Condition;
