@@ -57,7 +57,7 @@ namespace DalreNor.Forms
             this.btnReplace = new Button();
             this.cmdCancel = new Button();
             this.panel1.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.btnFind.Id = "4ec0a613-dcf7-491d-8013-8249f183064d";
             this.btnFind.Location = new System.Drawing.Point(312, 9);
             this.btnFind.Name = "btnFind";
@@ -144,18 +144,18 @@ namespace DalreNor.Forms
             this.cmdCancel.Click += new EventHandler(this.cmdCancel_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            base.CancelButton = this.cmdCancel;
-            base.ClientSize = new Size(396, 174);
-            base.Controls.Add(this.panel1);
+            this.CancelButton = this.cmdCancel;
+            this.ClientSize = new Size(396, 174);
+            this.Controls.Add(this.panel1);
             this.Font = new System.Drawing.Font("Segoe UI", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            base.Icon = (Icon) resources.GetObject("$this.Icon");
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "frmFindText";
+            this.Icon = (Icon) resources.GetObject("$this.Icon");
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmFindText";
             this.Text = "Find Text";
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         public frmFindText()
@@ -170,7 +170,7 @@ namespace DalreNor.Forms
             this.txtSearchTerm.Focus();
             // Keeps the dialog above the editor, since a successful search moves focus back to the
             // editor window.
-            base.TopMost = true;
+            this.TopMost = true;
         }
 
         private void btnFind_Click(object sender, EventArgs e)
@@ -292,7 +292,7 @@ namespace DalreNor.Forms
 
         private void cmdCancel_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void cmdSwap_Click(object sender, EventArgs e)
