@@ -1118,7 +1118,7 @@ namespace DalreNor.Forms {
             this.separator2.TabIndex = 10;
             this.separator2.Text = "separator1";
             this.progressTimer.Interval = 15;
-            this.progressTimer.Tick += new System.EventHandler(this.progressTimer_Tick_1);
+            this.progressTimer.Tick += new System.EventHandler(this.progressTimer_Tick);
             this.AcceptButton = this.cmdTransparentBackColor;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

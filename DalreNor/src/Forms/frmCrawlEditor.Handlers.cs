@@ -507,7 +507,7 @@ namespace DalreNor.Forms
             if (pnlBackground.Focused) ControlPaint.DrawFocusRectangle(e.Graphics, pnlBackground.ClientRectangle);
         }
 
-        private void progressTimer_Tick_1(object sender, EventArgs e)
+        private void progressTimer_Tick(object sender, EventArgs e)
         {
             progressBar1.Value = progressBar1.Value >= progressBar1.Maximum ? progressBar1.Minimum : progressBar1.Value + 1;
         }
