@@ -22,30 +22,30 @@ namespace DalreNor.Forms
         /// Lays every RichEdit50 in cllObjects side by side, starting at x = 2, and renders them
         /// onto one bitmap that is written as PNG to strCurrentFilename.
         /// </summary>
-        private void subSaveRSSFeedBitmap(string p)
+        private void subSaveRSSFeedBitmap(string strFilename)
         {
             int intHeight = transparentPanel1.Height;
             int intTotalWidth = 2;
             // The foreach cast requires cllObjects to hold only RichEdit50 items here; a
             // PictureBox in the list throws InvalidCastException.
-            foreach (RichEdit50 r in cllObjects)
+            foreach (RichEdit50 txtBox in cllObjects)
             {
                 // Tag records each box's left edge in the output image and is read back as the
                 // draw position. Widths 100 and 50 give Tags 2 and 102 and a total width of 152.
-                r.Tag = intTotalWidth;
-                intTotalWidth += r.Width;
-                r.Top = 2;
+                txtBox.Tag = intTotalWidth;
+                intTotalWidth += txtBox.Width;
+                txtBox.Top = 2;
                 // The image height comes from the last box. With an empty list the width stays 2
                 // and the height is the panel height.
-                intHeight = r.Height;
+                intHeight = txtBox.Height;
             }
             EncoderParameter qualityParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long) 100);
             EncoderParameters parameters = new EncoderParameters(1);
             parameters.Param[0] = qualityParam;
 
             // Bitmap throws ArgumentException if the width or height is zero.
-            Image i = new Bitmap(intTotalWidth, intHeight);
-            Bitmap bitmapOutput = new Bitmap(i);
+            Image imgBlank = new Bitmap(intTotalWidth, intHeight);
+            Bitmap bitmapOutput = new Bitmap(imgBlank);
             intStartingPoint = 2;
             Graphics graphicsImage = Graphics.FromImage(bitmapOutput);
             try
@@ -60,23 +60,23 @@ namespace DalreNor.Forms
                 {
                     graphicsImage.Clear(richTextBox1.SelectionBackColor);
                 }
-                graphicsImage.DrawImage(i, new Rectangle(0, 0, bitmapOutput.Width, bitmapOutput.Height));
+                graphicsImage.DrawImage(imgBlank, new Rectangle(0, 0, bitmapOutput.Width, bitmapOutput.Height));
                 graphicsImage.SmoothingMode = SmoothingMode.AntiAlias;
                 graphicsImage.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 graphicsImage.TextRenderingHint = TextRenderingHint.AntiAlias;
 
-                foreach (Object r in cllObjects)
+                foreach (Object objItem in cllObjects)
                 {
                     // This is an exact type test, so subclasses of RichEdit50 are skipped.
-                    if (r.GetType() == typeof(RichEdit50))
+                    if (objItem.GetType() == typeof(RichEdit50))
                     {
-                        RichEdit50 l = r as RichEdit50;
+                        RichEdit50 txtBox = objItem as RichEdit50;
                         // A box with empty text is skipped entirely, including its selection fill.
-                        if (l.Text.Length != 0)
+                        if (txtBox.Text.Length != 0)
                         {
-                            string strText = l.Text;
+                            string strText = txtBox.Text;
 
-                            SolidBrush textBrush = new SolidBrush(l.ForeColor);
+                            SolidBrush textBrush = new SolidBrush(txtBox.ForeColor);
                             try
                             {
                                 StringFormat stringFormat = new StringFormat(StringFormatFlags.MeasureTrailingSpaces);
@@ -95,15 +95,15 @@ namespace DalreNor.Forms
                                     try
                                     {
                                         // Alignment
-                                        if (l.SelectionAlignment == HorizontalAlignment.Center)
+                                        if (txtBox.SelectionAlignment == HorizontalAlignment.Center)
                                         {
                                             stringFormat.Alignment = StringAlignment.Center;
                                         }
-                                        else if (l.SelectionAlignment == HorizontalAlignment.Left)
+                                        else if (txtBox.SelectionAlignment == HorizontalAlignment.Left)
                                         {
                                             stringFormat.Alignment = StringAlignment.Near;
                                         }
-                                        else if (l.SelectionAlignment == HorizontalAlignment.Right)
+                                        else if (txtBox.SelectionAlignment == HorizontalAlignment.Right)
                                         {
                                             stringFormat.Alignment = StringAlignment.Far;
                                         }
@@ -112,45 +112,45 @@ namespace DalreNor.Forms
                                     catch (Exception) { }
                                     // This reads back the x offset stored at the layout step, so
                                     // Tag must hold an integer.
-                                    int intLeft = System.Convert.ToInt32(l.Tag.ToString());
+                                    int intLeft = System.Convert.ToInt32(txtBox.Tag.ToString());
                                     // The draw rectangle's height adds the box's vertical margin
                                     // to its own height.
-                                    RectangleF rectOutput = new RectangleF(intLeft, l.Top, l.Width, l.Height + l.Margin.Vertical);
+                                    RectangleF rectOutput = new RectangleF(intLeft, txtBox.Top, txtBox.Width, txtBox.Height + txtBox.Margin.Vertical);
 
                                     // Selection
-                                    if (!l.BackColorTransparent)
+                                    if (!txtBox.BackColorTransparent)
                                     {
                                         // Turning AutoSize on can resize the box, and that happens
                                         // before its Bounds are read below.
-                                        l.AutoSize = true;
-                                        SizeF sizeText = graphicsImage.MeasureString(strText, l.Font);
+                                        txtBox.AutoSize = true;
+                                        SizeF sizeText = graphicsImage.MeasureString(strText, txtBox.Font);
                                         // The left edge is shifted 6 px left, then all four values
                                         // are divided by zoom/100. At zoom 50, Bounds.X 50 maps to
                                         // (50 - 6) / 0.5 = 88. A zoom of 0 gives an infinite
                                         // value, and Convert.ToInt32 then throws
                                         // OverflowException.
-                                        Rectangle rectSelectionArea = new Rectangle(System.Convert.ToInt32((l.Bounds.X - 6) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Top) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Width) / (xZoom / 100)), System.Convert.ToInt32((l.Bounds.Height) / (xZoom / 100)));
+                                        Rectangle rectSelectionArea = new Rectangle(System.Convert.ToInt32((txtBox.Bounds.X - 6) / (xZoom / 100)), System.Convert.ToInt32((txtBox.Bounds.Top) / (xZoom / 100)), System.Convert.ToInt32((txtBox.Bounds.Width) / (xZoom / 100)), System.Convert.ToInt32((txtBox.Bounds.Height) / (xZoom / 100)));
 
-                                        using (SolidBrush brushSelection = new SolidBrush(l.SelectionBackColor))
+                                        using (SolidBrush brushSelection = new SolidBrush(txtBox.SelectionBackColor))
                                             graphicsImage.FillRectangle(brushSelection, rectSelectionArea);
                                     }
 
                                     // With no effect, a Transparent box draws in ForeColor and any
                                     // other box draws in SelectionColor.
-                                    if (l.Effect == RichEdit50.TextEffect.None)
+                                    if (txtBox.Effect == RichEdit50.TextEffect.None)
                                     {
-                                        if (l.Transparent)
+                                        if (txtBox.Transparent)
                                         {
                                             // Display the text
-                                            graphicsImage.DrawString(strText, l.Font, textBrush, rectOutput, stringFormat);
+                                            graphicsImage.DrawString(strText, txtBox.Font, textBrush, rectOutput, stringFormat);
                                         }
                                         else
                                         {
                                             // Display the text
-                                            SolidBrush fontBrush = new SolidBrush(l.SelectionColor);
+                                            SolidBrush fontBrush = new SolidBrush(txtBox.SelectionColor);
                                             try
                                             {
-                                                graphicsImage.DrawString(strText, l.Font, fontBrush, rectOutput, stringFormat);
+                                                graphicsImage.DrawString(strText, txtBox.Font, fontBrush, rectOutput, stringFormat);
                                             }
                                             finally
                                             {
@@ -161,20 +161,20 @@ namespace DalreNor.Forms
                                     }
                                     else
                                     {
-                                        if (l.Effect == RichEdit50.TextEffect.Edge)
+                                        if (txtBox.Effect == RichEdit50.TextEffect.Edge)
                                         {
                                             GraphicsPath myPath = new GraphicsPath();
                                             try
                                             {
                                                 // Set the path to the text in the correct font and style.
-                                                float emSize = graphicsImage.DpiY * l.Font.Size / 72;
+                                                float emSize = graphicsImage.DpiY * txtBox.Font.Size / 72;
 
                                                 // AddString takes the font style as an int, hence
                                                 // the cast.
-                                                myPath.AddString(strText, l.Font.FontFamily, (int)l.Font.Style, emSize, rectOutput, stringFormat);
+                                                myPath.AddString(strText, txtBox.Font.FontFamily, (int)txtBox.Font.Style, emSize, rectOutput, stringFormat);
 
                                                 // Draw the path with the effect color.
-                                                Color OutlineColor = l.EffectColor;
+                                                Color OutlineColor = txtBox.EffectColor;
                                                 // The 2 px outline is drawn before the fill, so the
                                                 // fill covers its inner half and only the outer edge
                                                 // shows.
@@ -198,7 +198,7 @@ namespace DalreNor.Forms
                                                     myPath.Dispose();
                                             }
                                         }
-                                        else if (l.Effect == RichEdit50.TextEffect.Shadow)
+                                        else if (txtBox.Effect == RichEdit50.TextEffect.Shadow)
                                         {
                                             // This is a pure translation of 2 px right and 2 px
                                             // down, which offsets the shadow copy.
@@ -214,11 +214,11 @@ namespace DalreNor.Forms
                                                 if (myMatrix != null)
                                                     myMatrix.Dispose();
                                             }
-                                            SolidBrush ShadowBrush = new SolidBrush(l.EffectColor);
+                                            SolidBrush ShadowBrush = new SolidBrush(txtBox.EffectColor);
                                             try
                                             {
                                                 // Draw the string twice.
-                                                graphicsImage.DrawString(strText, l.Font, ShadowBrush, rectOutput, stringFormat);
+                                                graphicsImage.DrawString(strText, txtBox.Font, ShadowBrush, rectOutput, stringFormat);
 
                                             }
                                             finally
@@ -231,7 +231,7 @@ namespace DalreNor.Forms
                                             graphicsImage.ResetTransform();
                                             // The transform is reset first, so the main text lands
                                             // at its true position on top of the shadow.
-                                            graphicsImage.DrawString(strText, l.Font, textBrush, rectOutput, stringFormat);
+                                            graphicsImage.DrawString(strText, txtBox.Font, textBrush, rectOutput, stringFormat);
                                         }
                                     }
                                 }
@@ -264,7 +264,7 @@ namespace DalreNor.Forms
                 File.WriteAllBytes(strCurrentFilename, bytes);
             }
             bitmapOutput.Dispose();
-            i.Dispose();
+            imgBlank.Dispose();
         }
 
         /// <summary>
@@ -541,19 +541,19 @@ namespace DalreNor.Forms
                 transparentPanel1.Refresh();
 
                 string strCurrent = "Current weather conditions for " + cndWeather.City + ":  " + cndWeather.Condition;
-                string strTemp1 = (blnFahrenheit ? cndWeather.TempF + "°F   " : cndWeather.TempC + "°C   ") + cndWeather.Humidity + "   " + cndWeather.Wind;
+                string strCurrentTemp = (blnFahrenheit ? cndWeather.TempF + "°F   " : cndWeather.TempC + "°C   ") + cndWeather.Humidity + "   " + cndWeather.Wind;
                 subAddControl(strCurrent, cndWeather.Icon);
-                subAddControl(strTemp1, string.Empty);
-                List<Conditions> info = clsWeather.GetForecast(strZipCode);
-                foreach (Conditions Day in info)
+                subAddControl(strCurrentTemp, string.Empty);
+                List<Conditions> lstForecast = clsWeather.GetForecast(strZipCode);
+                foreach (Conditions Day in lstForecast)
                 {
                     string strDay = strFullDayName(Day.DayOfWeek) + ":  " + Day.Condition;
                     // Forecast highs and lows are taken as Fahrenheit and converted with integer
                     // arithmetic that truncates toward zero. 75 gives 215 / 9 = 23, and 20 gives
                     // -60 / 9 = -6. A non-numeric value throws FormatException.
-                    string strTemp2 = "High: " + (!blnFahrenheit ? ((int.Parse(Day.High) - 32) * 5 / 9).ToString() : Day.High) + "° Low: " + (!blnFahrenheit ? ((int.Parse(Day.Low) - 32) * 5 / 9).ToString() : Day.Low) + "°";
+                    string strHighLow = "High: " + (!blnFahrenheit ? ((int.Parse(Day.High) - 32) * 5 / 9).ToString() : Day.High) + "° Low: " + (!blnFahrenheit ? ((int.Parse(Day.Low) - 32) * 5 / 9).ToString() : Day.Low) + "°";
                     subAddControl(strDay, Day.Icon);
-                    subAddControl(strTemp2, string.Empty);
+                    subAddControl(strHighLow, string.Empty);
                 }
                 subSaveBitmap("Memory");
 
