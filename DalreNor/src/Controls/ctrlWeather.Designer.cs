@@ -29,7 +29,7 @@ namespace DalreNor.Controls
         {
             this.rtbCity = new DalreNor.Forms.RichEdit50();
             this.rtbTemp = new DalreNor.Forms.RichEdit50();
-            this.rtbIcon = new System.Windows.Forms.PictureBox();
+            this.picIcon = new System.Windows.Forms.PictureBox();
             this.rtbWind = new DalreNor.Forms.RichEdit50();
             this.rtbDay1 = new DalreNor.Forms.RichEdit50();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -51,7 +51,7 @@ namespace DalreNor.Controls
             this.rtbDay4Low = new DalreNor.Forms.RichEdit50();
             this.picDay4 = new System.Windows.Forms.PictureBox();
             this.rtbDay4 = new DalreNor.Forms.RichEdit50();
-            ((System.ComponentModel.ISupportInitialize)(this.rtbIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picIcon)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picDay1)).BeginInit();
             this.panel2.SuspendLayout();
@@ -111,15 +111,15 @@ namespace DalreNor.Controls
             this.rtbTemp.Text = "54°";
             this.rtbTemp.Transparent = false;
             // 
-            // rtbIcon
+            // picIcon
             // 
-            this.rtbIcon.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.rtbIcon.Location = new System.Drawing.Point(151, 42);
-            this.rtbIcon.Name = "rtbIcon";
-            this.rtbIcon.Size = new System.Drawing.Size(80, 73);
-            this.rtbIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.rtbIcon.TabIndex = 2;
-            this.rtbIcon.TabStop = false;
+            this.picIcon.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
+            this.picIcon.Location = new System.Drawing.Point(151, 42);
+            this.picIcon.Name = "picIcon";
+            this.picIcon.Size = new System.Drawing.Size(80, 73);
+            this.picIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picIcon.TabIndex = 2;
+            this.picIcon.TabStop = false;
             // 
             // rtbWind
             // 
@@ -522,12 +522,12 @@ namespace DalreNor.Controls
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.rtbWind);
-            this.Controls.Add(this.rtbIcon);
+            this.Controls.Add(this.picIcon);
             this.Controls.Add(this.rtbTemp);
             this.Controls.Add(this.rtbCity);
             this.Name = "ctrlWeather";
             this.Size = new System.Drawing.Size(266, 318);
-            ((System.ComponentModel.ISupportInitialize)(this.rtbIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picIcon)).EndInit();
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picDay1)).EndInit();
             this.panel2.ResumeLayout(false);
@@ -543,7 +543,7 @@ namespace DalreNor.Controls
 
         public DalreNor.Forms.RichEdit50 rtbCity;
         public DalreNor.Forms.RichEdit50 rtbTemp;
-        public System.Windows.Forms.PictureBox rtbIcon;
+        public System.Windows.Forms.PictureBox picIcon;
         public DalreNor.Forms.RichEdit50 rtbWind;
         public DalreNor.Forms.RichEdit50 rtbDay1;
         private System.Windows.Forms.Panel panel1;

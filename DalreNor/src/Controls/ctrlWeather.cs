@@ -23,8 +23,8 @@ namespace DalreNor.Controls
             rtbTemp.Text = (blnFahrenheit ? objNow.TempF : objNow.TempC) + "°";
             rtbWind.Text = objNow.Wind;
             // Icons load one at a time: a second address given while one loads would throw.
-            rtbIcon.WaitOnLoad = true;
-            rtbIcon.ImageLocation = objNow.Icon;
+            picIcon.WaitOnLoad = true;
+            picIcon.ImageLocation = objNow.Icon;
             RichEdit50[,] arrDays = { { rtbDay1, rtbDay1High, rtbDay1Low }, { rtbDay2, rtbDay2High, rtbDay2Low }, { rtbDay3, rtbDay3High, rtbDay3Low }, { rtbDay4, rtbDay4High, rtbDay4Low } };
             PictureBox[] arrIcons = { picDay1, picDay2, picDay3, picDay4 };
             for (int i = 0; i < arrIcons.Length; i++)

@@ -24,8 +24,8 @@ namespace DalreNor.Forms
         //It can be modified using the Windows Form Designer.  
         //Do not modify it using the code editor.
         private Elegant.Ui.Button cmdOK;
-        private Elegant.Ui.TextBox cmdZipCode;
-        private Elegant.Ui.TextBox cmdCity;
+        private Elegant.Ui.TextBox txtZipCode;
+        private Elegant.Ui.TextBox txtCity;
         private Elegant.Ui.Label label1;
         private Elegant.Ui.RadioButton optFahrenheit;
         private Elegant.Ui.RadioButton optCelsius;
@@ -33,8 +33,8 @@ namespace DalreNor.Forms
         private void InitializeComponent()
         {
             cmdOK = new Elegant.Ui.Button();
-            cmdZipCode = new Elegant.Ui.TextBox();
-            cmdCity = new Elegant.Ui.TextBox();
+            txtZipCode = new Elegant.Ui.TextBox();
+            txtCity = new Elegant.Ui.TextBox();
             label1 = new Elegant.Ui.Label();
             optFahrenheit = new Elegant.Ui.RadioButton();
             optCelsius = new Elegant.Ui.RadioButton();
@@ -51,34 +51,34 @@ namespace DalreNor.Forms
             this.cmdOK.Text = "OK";
             this.cmdOK.Click += new System.EventHandler(this.cmdOK_Click);
             //
-            //cmdZipCode
+            //txtZipCode
             //
-            this.cmdZipCode.Id = "fb1da60d-3273-4e7d-983a-60d6ddfc7234";
-            this.cmdZipCode.LabelAreaWidthTemplate = "";
-            this.cmdZipCode.LabelText = "Location";
-            this.cmdZipCode.Location = new System.Drawing.Point(10, 9);
-            this.cmdZipCode.Name = "cmdZipCode";
-            this.cmdZipCode.ScreenTip.Caption = "Location";
-            this.cmdZipCode.ScreenTip.Image = Properties.Resources.Globe;
-            this.cmdZipCode.ScreenTip.Text = "Specify a zip code, city, state, or country";
-            this.cmdZipCode.Size = new System.Drawing.Size(212, 21);
-            this.cmdZipCode.TabIndex = 0;
-            this.cmdZipCode.Text = "Enter zip code or city";
-            this.cmdZipCode.TextEditorWidth = 132;
+            this.txtZipCode.Id = "fb1da60d-3273-4e7d-983a-60d6ddfc7234";
+            this.txtZipCode.LabelAreaWidthTemplate = "";
+            this.txtZipCode.LabelText = "Location";
+            this.txtZipCode.Location = new System.Drawing.Point(10, 9);
+            this.txtZipCode.Name = "txtZipCode";
+            this.txtZipCode.ScreenTip.Caption = "Location";
+            this.txtZipCode.ScreenTip.Image = Properties.Resources.Globe;
+            this.txtZipCode.ScreenTip.Text = "Specify a zip code, city, state, or country";
+            this.txtZipCode.Size = new System.Drawing.Size(212, 21);
+            this.txtZipCode.TabIndex = 0;
+            this.txtZipCode.Text = "Enter zip code or city";
+            this.txtZipCode.TextEditorWidth = 132;
             //
-            //cmdCity
+            //txtCity
             //
-            this.cmdCity.Id = "35359703-d19b-4245-a62d-5ef5e1365af8";
-            this.cmdCity.LabelText = "City and State";
-            this.cmdCity.Location = new System.Drawing.Point(10, 73);
-            this.cmdCity.Name = "cmdCity";
-            this.cmdCity.ScreenTip.Caption = "City and State";
-            this.cmdCity.ScreenTip.Text = "Enter a city, state or country for the weather forecast. Examples: \"Albany\", \"NY\"" +
+            this.txtCity.Id = "35359703-d19b-4245-a62d-5ef5e1365af8";
+            this.txtCity.LabelText = "City and State";
+            this.txtCity.Location = new System.Drawing.Point(10, 73);
+            this.txtCity.Name = "txtCity";
+            this.txtCity.ScreenTip.Caption = "City and State";
+            this.txtCity.ScreenTip.Text = "Enter a city, state or country for the weather forecast. Examples: \"Albany\", \"NY\"" +
                 ", \"Argentina\"";
-            this.cmdCity.Size = new System.Drawing.Size(212, 21);
-            this.cmdCity.TabIndex = 1;
-            this.cmdCity.TextEditorWidth = 132;
-            this.cmdCity.Visible = false;
+            this.txtCity.Size = new System.Drawing.Size(212, 21);
+            this.txtCity.TabIndex = 1;
+            this.txtCity.TextEditorWidth = 132;
+            this.txtCity.Visible = false;
             //
             //label1
             //
@@ -122,8 +122,8 @@ namespace DalreNor.Forms
             this.Controls.Add(this.optCelsius);
             this.Controls.Add(this.optFahrenheit);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.cmdCity);
-            this.Controls.Add(this.cmdZipCode);
+            this.Controls.Add(this.txtCity);
+            this.Controls.Add(this.txtZipCode);
             this.Controls.Add(this.cmdOK);
             this.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -176,20 +176,20 @@ namespace DalreNor.Forms
         private void frmWeather_Load(object sender, EventArgs e)
         {
             // The starting text is selected first so the first keystroke replaces it.
-            this.cmdZipCode.SelectAll();
-            this.cmdZipCode.Focus();
+            this.txtZipCode.SelectAll();
+            this.txtZipCode.Focus();
         }
 
         private void cmdOK_Click(object sender, EventArgs e)
         {
             // Empty text leaves the dialog open and shows no message.
-            if (!string.IsNullOrEmpty(this.cmdZipCode.Text))
+            if (!string.IsNullOrEmpty(this.txtZipCode.Text))
             {
-                if (IsValidUSZip(this.cmdZipCode.Text))
+                if (IsValidUSZip(this.txtZipCode.Text))
                 {
                     // The typed text is handed back as ZipCode whether it is a zip code or a place
                     // name. Fahrenheit is set only on this path.
-                    this.ZipCode = this.cmdZipCode.Text;
+                    this.ZipCode = this.txtZipCode.Text;
                     this.Fahrenheit = this.optFahrenheit.Checked;
                     this.DialogResult = DialogResult.OK;
                     this.Close();
