@@ -16,15 +16,15 @@ namespace DalreNor.Forms {
 		private void frmFinance_Load(object sender, EventArgs e) {
 			if(!string.IsNullOrEmpty(URL)) {
 				txtURL.Text = URL;
-				string str = URL;
+				string strURL = URL;
 				// Walks the stock parameters from the end. For "...?&stock=aapl&stock=t" the first
 				// pass ticks the box tagged "T", trims "&stock=t", then ticks "AAPL".
-				while(str.IndexOf("stock=") > 0) {
-					string stock = str.Substring(str.LastIndexOf("stock="));
+				while(strURL.IndexOf("stock=") > 0) {
+					string stock = strURL.Substring(strURL.LastIndexOf("stock="));
 					Elegant.Ui.CheckBox symbol = FindControlByTag(stock.Replace("stock=", string.Empty).ToUpper());
 					if(symbol != null) { symbol.Checked = true; }
-					if(str.LastIndexOf("&stock=") > 0) {
-						str = str.Substring(0, str.LastIndexOf("&stock="));
+					if(strURL.LastIndexOf("&stock=") > 0) {
+						strURL = strURL.Substring(0, strURL.LastIndexOf("&stock="));
 					} else { break; }
 				}
 			}
@@ -33,23 +33,23 @@ namespace DalreNor.Forms {
 			if(string.IsNullOrEmpty(txtURL.Text)) {
 				txtURL.Text = "http://data.vendor.example/stocks.php?";
 			}
-			Elegant.Ui.CheckBox sch = sender as Elegant.Ui.CheckBox;
+			Elegant.Ui.CheckBox chkSymbol = sender as Elegant.Ui.CheckBox;
 			// Tags hold upper-case symbols while the URL holds lower-case ones, so lookups
 			// upper-case and the URL lower-cases.
-			string txt = "&stock=" + sch.Tag.ToString().ToLower();
-			string str = txtURL.Text;
+			string strParameter = "&stock=" + chkSymbol.Tag.ToString().ToLower();
+			string strURL = txtURL.Text;
 			// A parameter is matched whole (up to the next "&" or the end), so unticking "T" leaves
 			// "&stock=tsla" alone.
-			if((txtURL.Text + "&").Contains(txt + "&")) {
-				txtURL.Text.Replace(txt, "");
-				if((txtURL.Text + "&").Contains(txt + "&")) {
-					int i = (txtURL.Text + "&").IndexOf(txt + "&");
-					str = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + txt.Length);
+			if((txtURL.Text + "&").Contains(strParameter + "&")) {
+				txtURL.Text.Replace(strParameter, "");
+				if((txtURL.Text + "&").Contains(strParameter + "&")) {
+					int i = (txtURL.Text + "&").IndexOf(strParameter + "&");
+					strURL = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + strParameter.Length);
 				}
 			}
-			txtURL.Text = str;
+			txtURL.Text = strURL;
 			// Ticking re-appends the symbol at the end; unticking leaves it removed.
-			if(sch.Checked) { txtURL.Text = str + txt; }
+			if(chkSymbol.Checked) { txtURL.Text = strURL + strParameter; }
 			txtURL.Select();
 			// Caret goes to the end so the newest symbol stays in view.
 			txtURL.SelectionStart = txtURL.Text.Length;
@@ -65,15 +65,15 @@ namespace DalreNor.Forms {
 			if(string.IsNullOrEmpty(txtURL.Text)) {
 				txtURL.Text = "http://data.vendor.example/stocks.php?";
 			}
-			string txt = "&stock=" + txtSymbol.Text.ToLower();
-			string str = txtURL.Text;
+			string strParameter = "&stock=" + txtSymbol.Text.ToLower();
+			string strURL = txtURL.Text;
 			// An existing copy is removed first, so re-adding moves the symbol to the end rather
 			// than duplicating it. The parameter is matched whole, as when a box is unticked.
-			if((txtURL.Text + "&").Contains(txt + "&")) {
-				int i = (str + "&").IndexOf(txt + "&");
-				str = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + txt.Length);
+			if((txtURL.Text + "&").Contains(strParameter + "&")) {
+				int i = (strURL + "&").IndexOf(strParameter + "&");
+				strURL = txtURL.Text.Substring(0, i) + txtURL.Text.Substring(i + strParameter.Length);
 			}
-			txtURL.Text = str + txt;
+			txtURL.Text = strURL + strParameter;
 			txtURL.Select();
 			txtURL.SelectionStart = txtURL.Text.Length;
 			txtURL.ScrollToCaret();
