@@ -46,7 +46,7 @@ namespace DalreNor {
 		/// exception the list built so far is returned, which may be partial or empty.
 		/// </summary>
 		public static List<Conditions> GetForecast(string location) {
-			List<Conditions> condition = new List<Conditions>();
+			List<Conditions> forecast = new List<Conditions>();
 			try {
 				XmlDocument doc = new XmlDocument();
 				doc.XmlResolver = null;
@@ -56,7 +56,7 @@ namespace DalreNor {
 				}
 				doc.LoadXml(xml);
 				if(doc.SelectSingleNode("data/error/message") != null) {
-					condition = null;
+					forecast = null;
 				} else {
 					// One entry per forecast_conditions node. City is copied into each from the
 					// shared forecast_information node.
@@ -68,13 +68,13 @@ namespace DalreNor {
 						con.Low = node.SelectSingleNode("low").Attributes["data"].InnerText;
 						con.DayOfWeek = node.SelectSingleNode("day_of_week").Attributes["data"].InnerText;
 						con.Icon = node.SelectSingleNode("icon").Attributes["data"].InnerText;
-						condition.Add(con);
+						forecast.Add(con);
 					}
 				}
 			} catch(Exception) {
 				MessageBox.Show("There was an error retrieving weather information for " + location + "." + Environment.NewLine + "Please make sure you are using the correct location or try again later.", "Location Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
-			return condition;
+			return forecast;
 		}
 	}
 }

@@ -163,10 +163,10 @@ namespace DalreNor.Forms
             this.InitializeComponent();
         }
 
-        public frmFindText(frmCrawlEditor frmTextEditorForm)
+        public frmFindText(frmCrawlEditor frmEditor)
         {
             this.InitializeComponent();
-            this.objForm = frmTextEditorForm;
+            this.objForm = frmEditor;
             this.txtSearchTerm.Focus();
             // Keeps the dialog above the editor, since a successful search moves focus back to the
             // editor window.

@@ -27,11 +27,11 @@ namespace DalreNor.Forms
         private string strXMLFilename = clsGlobals.strSettingsFolder + "\\Feeds.xml";
         bool blnSaveFeedsXML = true;
 
-        public frmRSSFeed(string strFilenameString = "")
+        public frmRSSFeed(string strFilename = "")
         {
             InitializeComponent();
 
-            strCurrentFilename = strFilenameString;
+            strCurrentFilename = strFilename;
         }
 
         public frmRSSFeed(bool blnSaveFeedsFile, string strURL = "")
