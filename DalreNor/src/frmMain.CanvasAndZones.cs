@@ -310,7 +310,7 @@ namespace DalreNor
         /// <summary>
         /// View All: every zone is enabled.
         /// </summary>
-        private void MediaZoneSchedulerRibbonGroup_DialogLauncherButtonClick(object sender, EventArgs e)
+        private void ZoneVisibilityRibbonGroup_DialogLauncherButtonClick(object sender, EventArgs e)
         {
             this.subEnableZones(5);
         }
@@ -448,7 +448,7 @@ namespace DalreNor
         /// <summary>
         /// The Zone Type group's launcher: all the selected zone's settings, in the property pane.
         /// </summary>
-        private void cmdTMSchedulerSettings_Click(object sender, EventArgs e)
+        private void ZoneTypeRibbonGroup_DialogLauncherButtonClick(object sender, EventArgs e)
         {
             togPropertyPane.Pressed = false;
             propertyGrid1.SelectedObject = zoneContainer1.SelectedZone;

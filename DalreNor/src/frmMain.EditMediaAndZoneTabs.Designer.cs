@@ -277,7 +277,7 @@ namespace DalreNor
             this.ZoneVisibilityRibbonGroup.Size = new Size(189, 88);
             this.ZoneVisibilityRibbonGroup.TabIndex = 0;
             this.ZoneVisibilityRibbonGroup.Text = "Visibility";
-            this.ZoneVisibilityRibbonGroup.DialogLauncherButtonClick += new EventHandler(this.MediaZoneSchedulerRibbonGroup_DialogLauncherButtonClick);
+            this.ZoneVisibilityRibbonGroup.DialogLauncherButtonClick += new EventHandler(this.ZoneVisibilityRibbonGroup_DialogLauncherButtonClick);
             this.ZoneVisibilityRibbonGroup.SetFlowBreak(this.cmdZoneVisibility, true);
             this.cmdZoneVisibility.Id = "cdb82ac3-1a5d-4fd4-8ea8-2fa595142715";
             this.cmdZoneVisibility.LargeImages.Images.AddRange(new ControlImage[] {
@@ -290,7 +290,7 @@ namespace DalreNor
             this.cmdZoneVisibility.Size = new Size(42, 66);
             this.cmdZoneVisibility.TabIndex = 0;
             this.cmdZoneVisibility.Text = "View All";
-            this.cmdZoneVisibility.Click += new EventHandler(this.MediaZoneSchedulerRibbonGroup_DialogLauncherButtonClick);
+            this.cmdZoneVisibility.Click += new EventHandler(this.ZoneVisibilityRibbonGroup_DialogLauncherButtonClick);
             this.cmbSelectZones.Id = "c3950ce9-46a3-4f26-9720-2d55a9cdd239";
             this.cmbSelectZones.InformativenessMaximumLevel = "Elegant.Ui.RibbonGroupButtonInformativenessLevel:SmallImageWithText";
             this.cmbSelectZones.Location = new Point(48, 2);
@@ -426,7 +426,7 @@ namespace DalreNor
             this.ZoneTypeRibbonGroup.Size = new Size(162, 88);
             this.ZoneTypeRibbonGroup.TabIndex = 1;
             this.ZoneTypeRibbonGroup.Text = "Zone Type";
-            this.ZoneTypeRibbonGroup.DialogLauncherButtonClick += new EventHandler(this.cmdTMSchedulerSettings_Click);
+            this.ZoneTypeRibbonGroup.DialogLauncherButtonClick += new EventHandler(this.ZoneTypeRibbonGroup_DialogLauncherButtonClick);
             this.cmbType.Id = "e680dfe7-9a10-48fa-9f6c-6db7d123805d";
             this.cmbType.LargeImages.Images.AddRange(new ControlImage[] {
             new ControlImage("Normal", Properties.Resources.Multiple_Selection)});
