@@ -5,7 +5,7 @@ namespace DalreNor
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using CollapsibleSplitter;
+    using NJFLib.Controls;
     using Elegant.Ui;
 
     public partial class frmMain
