@@ -15,16 +15,6 @@ namespace DalreNor
     }
 }
 
-namespace CollapsibleSplitter
-{
-    /// <summary>
-    /// The variable editor's canvas panels.
-    /// </summary>
-    public class PanelZone : DalreNor.PanelZone
-    {
-    }
-}
-
 namespace DalreNor.Forms
 {
     using System;

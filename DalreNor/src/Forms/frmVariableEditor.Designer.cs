@@ -109,10 +109,10 @@ namespace DalreNor.Forms
 				this.sliderZoom = new Elegant.Ui.Slider();
 				this.pnlBackground = new Elegant.Ui.Panel();
 				this.panel1 = new System.Windows.Forms.Panel();
-				this.pnlWeather = new CollapsibleSplitter.PanelZone();
+				this.pnlWeather = new DalreNor.PanelZone();
 				this.picPreview = new Elegant.Ui.PictureBox();
-				this.pnlCanvas = new CollapsibleSplitter.PanelZone();
-				this.transparentPanel1 = new CollapsibleSplitter.PanelZone();
+				this.pnlCanvas = new DalreNor.PanelZone();
+				this.transparentPanel1 = new DalreNor.PanelZone();
 				((System.ComponentModel.ISupportInitialize)(this.ribbon1)).BeginInit();
 				((System.ComponentModel.ISupportInitialize)(this.applicationMenu1)).BeginInit();
 				((System.ComponentModel.ISupportInitialize)(this.ribbonTabPageText)).BeginInit();
