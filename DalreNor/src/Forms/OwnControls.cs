@@ -281,10 +281,6 @@ namespace DalreNor.Classes
 {
     using System.Drawing;
 
-    public class ColorGallery : DalreNor.Forms.ColorGallery
-    {
-    }
-
     /// <summary>
     /// A combo box listing the installed fonts.
     /// </summary>

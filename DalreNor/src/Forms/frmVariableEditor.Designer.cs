@@ -47,9 +47,9 @@ namespace DalreNor.Forms
 				this.AlignCenterToggleButton = new Elegant.Ui.ToggleButton();
 				this.AlignRightToggleButton = new Elegant.Ui.ToggleButton();
 				this.FontColorsButtonGroup = new Elegant.Ui.ButtonGroup();
-				this.BackColorGallery = new DalreNor.Classes.ColorGallery();
+				this.BackColorGallery = new DalreNor.Forms.ColorGallery();
 				this.cmdTransparentBackColor = new Elegant.Ui.Button();
-				this.ForeColorGallery = new DalreNor.Classes.ColorGallery();
+				this.ForeColorGallery = new DalreNor.Forms.ColorGallery();
 				this.cmdMoreColors = new Elegant.Ui.Button();
 				this.ribbonGroupTextInsert = new Elegant.Ui.RibbonGroup();
 				this.VariablesGallery = new Elegant.Ui.Gallery();
