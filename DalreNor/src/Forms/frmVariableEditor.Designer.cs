@@ -112,7 +112,7 @@ namespace DalreNor.Forms
 				this.pnlWeather = new DalreNor.PanelZone();
 				this.picPreview = new Elegant.Ui.PictureBox();
 				this.pnlCanvas = new DalreNor.PanelZone();
-				this.transparentPanel1 = new DalreNor.PanelZone();
+				this.pnlOverlay = new DalreNor.PanelZone();
 				((System.ComponentModel.ISupportInitialize)(this.ribbon1)).BeginInit();
 				((System.ComponentModel.ISupportInitialize)(this.applicationMenu1)).BeginInit();
 				((System.ComponentModel.ISupportInitialize)(this.ribbonTabPageText)).BeginInit();
@@ -1669,22 +1669,22 @@ namespace DalreNor.Forms
 				// 
 				this.pnlCanvas.BackColor = System.Drawing.Color.White;
 				this.pnlCanvas.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-				this.pnlCanvas.Controls.Add(this.transparentPanel1);
+				this.pnlCanvas.Controls.Add(this.pnlOverlay);
 				this.pnlCanvas.Location = new System.Drawing.Point(6, 6);
 				this.pnlCanvas.Name = "pnlCanvas";
 				this.pnlCanvas.Size = new System.Drawing.Size(489, 304);
 				this.pnlCanvas.TabIndex = 0;
 				this.pnlCanvas.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pnlCanvas_MouseUp);
 				// 
-				// transparentPanel1
+				// pnlOverlay
 				// 
-				this.transparentPanel1.BackColor = System.Drawing.Color.Transparent;
-				this.transparentPanel1.Location = new System.Drawing.Point(258, 79);
-				this.transparentPanel1.Name = "transparentPanel1";
-				this.transparentPanel1.Size = new System.Drawing.Size(200, 100);
-				this.transparentPanel1.TabIndex = 2;
-				this.transparentPanel1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Canvas_MouseDown);
-				this.transparentPanel1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Canvas_MouseMove);
+				this.pnlOverlay.BackColor = System.Drawing.Color.Transparent;
+				this.pnlOverlay.Location = new System.Drawing.Point(258, 79);
+				this.pnlOverlay.Name = "pnlOverlay";
+				this.pnlOverlay.Size = new System.Drawing.Size(200, 100);
+				this.pnlOverlay.TabIndex = 2;
+				this.pnlOverlay.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Canvas_MouseDown);
+				this.pnlOverlay.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Canvas_MouseMove);
 				// 
 				// frmVariableEditor
 				// 

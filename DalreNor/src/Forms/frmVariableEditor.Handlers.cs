@@ -18,8 +18,8 @@ namespace DalreNor.Forms
             InitializeComponent();
             cllObjects = new ArrayList();
             // The transparent layer over the snapshot holds the boxes and takes the mouse.
-            transparentPanel1.Paint += transparentPanel1_Paint;
-            transparentPanel1.MouseUp += pnlCanvas_MouseUp;
+            pnlOverlay.Paint += pnlOverlay_Paint;
+            pnlOverlay.MouseUp += pnlCanvas_MouseUp;
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace DalreNor.Forms
             if (objDragTextBox == null)
             {
                 subSelectTextBox(null);
-                transparentPanel1.Focus();
+                pnlOverlay.Focus();
                 return;
             }
             objDragTextBox.Focus();
@@ -77,7 +77,7 @@ namespace DalreNor.Forms
                 blnOverFrame |= Rectangle.Inflate(txtBox.Bounds, 6, 6).Contains(e.Location);
             }
             SelectedCursor = blnOverFrame ? Cursors.SizeAll : Cursors.Default;
-            transparentPanel1.Cursor = SelectedCursor;
+            pnlOverlay.Cursor = SelectedCursor;
         }
 
         private void ForeColorGallery_SelectedItemChanged(object sender, GallerySelectedItemChangedEventArgs e)
@@ -344,7 +344,7 @@ namespace DalreNor.Forms
             TextBoxBackColor = Color.White;
             cmdWeather.Visible = true;
             lblXY.AutoSize = lblDimensions.AutoSize = true;
-            transparentPanel1.Dock = DockStyle.Fill;
+            pnlOverlay.Dock = DockStyle.Fill;
             ribbon1.CurrentTabPage = ribbonTabPageHome;
             string strOpen = strCurrentFilename;
             subResetDocument(szLayout);

@@ -112,7 +112,7 @@ namespace DalreNor.Forms
         private Elegant.Ui.ToggleButton togBackColorWhite;
         private Elegant.Ui.ToggleButton togBackColorGrey;
         private Elegant.Ui.ToggleButton togBackColorBlack;
-        private PanelZone transparentPanel1;
+        private PanelZone pnlOverlay;
         private Elegant.Ui.Button cmdWeather;
         private PanelZone pnlWeather;
 
