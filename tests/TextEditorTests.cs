@@ -179,7 +179,7 @@ namespace Tests
         public void FontNameSizeBoldItalicAndUnderlineApplyToTheActiveBox()
         {
             RichEdit50 txtBox = AddBox("Font");
-            Get<DalreNor.Classes.clsFontComboBox>("clsFontComboBox1").Text = "Courier New";
+            Get<DalreNor.Classes.clsFontComboBox>("cmbFontName").Text = "Courier New";
             Get<Elegant.Ui.ComboBox>("cmbFontSize").Text = "48";
             Press("BoldToggleButton");
             Press("ItalicToggleButton");

@@ -77,7 +77,7 @@ namespace DalreNor.Forms
         private Elegant.Ui.Button cmdCutText;
         private Elegant.Ui.Button cmdCopyText;
         private Elegant.Ui.RibbonGroup FontGroup;
-        private DalreNor.Classes.clsFontComboBox clsFontComboBox1;
+        private DalreNor.Classes.clsFontComboBox cmbFontName;
         private Elegant.Ui.ComboBox cmbFontSize;
         private Elegant.Ui.ButtonGroup FontFlagsButtonGroup;
         private Elegant.Ui.ToggleButton BoldToggleButton;

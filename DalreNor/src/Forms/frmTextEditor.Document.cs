@@ -81,7 +81,7 @@ namespace DalreNor.Forms
             subResetDocument(objSettings.ImageDefaultSize);
             SelectedFont = objSettings.ImageDefaultFont ?? new Font("Arial", 24f);
             blnUpdating = true;
-            clsFontComboBox1.Text = SelectedFont.Name;
+            cmbFontName.Text = SelectedFont.Name;
             cmbFontSize.Text = SelectedFont.SizeInPoints.ToString();
             blnUpdating = false;
             clrBackground = objSettings.ImageBackgroundColorDefault;
@@ -403,7 +403,7 @@ namespace DalreNor.Forms
                 return;
             }
             blnUpdating = true;
-            clsEditorFunctions.subShowFormat(txtBox, sngImageScale, clsFontComboBox1, cmbFontSize, new[] { BoldToggleButton, ItalicToggleButton, UnderlineToggleButton },
+            clsEditorFunctions.subShowFormat(txtBox, sngImageScale, cmbFontName, cmbFontSize, new[] { BoldToggleButton, ItalicToggleButton, UnderlineToggleButton },
                 new[] { AlignLeftToggleButton, AlignCenterToggleButton, AlignRightToggleButton }, new[] { togNoEffect, togEdge, togShadow }, new[] { togNoneGradient, togHorGradient, togVerGradient },
                 new[] { togBackColorWhite, togBackColorGrey, togBackColorBlack, togBackColorTransparent }, new[] { txtEffectColor, txtGradientColor1, txtGradientColor2, txtCurrentColor });
             blnUpdating = false;
@@ -422,7 +422,7 @@ namespace DalreNor.Forms
         /// </summary>
         private void subApplyFont()
         {
-            SelectedFont = clsEditorFunctions.fntRibbonFont(SelectedFont, clsFontComboBox1.Text, cmbFontSize.Text, BoldToggleButton.Pressed, ItalicToggleButton.Pressed, UnderlineToggleButton.Pressed);
+            SelectedFont = clsEditorFunctions.fntRibbonFont(SelectedFont, cmbFontName.Text, cmbFontSize.Text, BoldToggleButton.Pressed, ItalicToggleButton.Pressed, UnderlineToggleButton.Pressed);
             if (objActiveTextBox == null)
             {
                 return;

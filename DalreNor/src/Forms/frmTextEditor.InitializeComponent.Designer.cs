@@ -36,7 +36,7 @@ namespace DalreNor.Forms
             this.cmdCopyText = new Elegant.Ui.Button();
             this.togFormatPainter = new Elegant.Ui.ToggleButton();
             this.FontGroup = new Elegant.Ui.RibbonGroup();
-            this.clsFontComboBox1 = new DalreNor.Classes.clsFontComboBox();
+            this.cmbFontName = new DalreNor.Classes.clsFontComboBox();
             this.cmbFontSize = new Elegant.Ui.ComboBox();
             this.buttonGroup1 = new Elegant.Ui.ButtonGroup();
             this.txtCurrentColor = new System.Windows.Forms.TextBox();
@@ -554,7 +554,7 @@ namespace DalreNor.Forms
             // 
             // FontGroup
             // 
-            this.FontGroup.Controls.Add(this.clsFontComboBox1);
+            this.FontGroup.Controls.Add(this.cmbFontName);
             this.FontGroup.Controls.Add(this.cmbFontSize);
             this.FontGroup.Controls.Add(this.buttonGroup1);
             this.FontGroup.Controls.Add(this.separator4);
@@ -573,27 +573,27 @@ namespace DalreNor.Forms
             this.FontGroup.TabIndex = 27;
             this.FontGroup.Text = "Font";
             // 
-            // clsFontComboBox1
+            // cmbFontName
             // 
-            this.clsFontComboBox1.DisplayMember = "Name";
-            this.clsFontComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.clsFontComboBox1.DropDownHeight = 400;
-            this.clsFontComboBox1.DropDownWidth = 200;
-            this.clsFontComboBox1.DroppedDown = false;
-            this.clsFontComboBox1.FormatInfo = null;
-            this.clsFontComboBox1.FormatString = "";
-            this.clsFontComboBox1.FormattingEnabled = false;
-            this.clsFontComboBox1.Id = "e7de4261-6fc4-4673-80e3-8bac4b92f188";
-            this.clsFontComboBox1.Location = new System.Drawing.Point(4, 2);
-            this.clsFontComboBox1.Name = "clsFontComboBox1";
-            this.clsFontComboBox1.ScreenTip.Caption = "Font Name";
-            this.clsFontComboBox1.ScreenTip.Text = "Change the font name";
-            this.clsFontComboBox1.Size = new System.Drawing.Size(92, 22);
-            this.clsFontComboBox1.Sorted = false;
-            this.clsFontComboBox1.TabIndex = 3;
-            this.clsFontComboBox1.Text = "Arial";
-            this.clsFontComboBox1.TextEditorWidth = 73;
-            this.clsFontComboBox1.SelectedIndexChanged += new System.EventHandler(this.clsFontComboBox1_SelectedIndexChanged);
+            this.cmbFontName.DisplayMember = "Name";
+            this.cmbFontName.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbFontName.DropDownHeight = 400;
+            this.cmbFontName.DropDownWidth = 200;
+            this.cmbFontName.DroppedDown = false;
+            this.cmbFontName.FormatInfo = null;
+            this.cmbFontName.FormatString = "";
+            this.cmbFontName.FormattingEnabled = false;
+            this.cmbFontName.Id = "e7de4261-6fc4-4673-80e3-8bac4b92f188";
+            this.cmbFontName.Location = new System.Drawing.Point(4, 2);
+            this.cmbFontName.Name = "cmbFontName";
+            this.cmbFontName.ScreenTip.Caption = "Font Name";
+            this.cmbFontName.ScreenTip.Text = "Change the font name";
+            this.cmbFontName.Size = new System.Drawing.Size(92, 22);
+            this.cmbFontName.Sorted = false;
+            this.cmbFontName.TabIndex = 3;
+            this.cmbFontName.Text = "Arial";
+            this.cmbFontName.TextEditorWidth = 73;
+            this.cmbFontName.SelectedIndexChanged += new System.EventHandler(this.cmbFontName_SelectedIndexChanged);
             // 
             // cmbFontSize
             // 

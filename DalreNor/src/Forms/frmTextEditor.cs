@@ -116,7 +116,7 @@ namespace DalreNor.Forms
             subSetDirty(true);
         }
 
-        private void clsFontComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbFontName_SelectedIndexChanged(object sender, EventArgs e)
         {
             subUpdateSelectedText(sender, e);
         }

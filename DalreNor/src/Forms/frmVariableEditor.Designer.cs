@@ -32,7 +32,7 @@ namespace DalreNor.Forms
 				this.cmdCopyText = new Elegant.Ui.Button();
 				this.togFormatPainter = new Elegant.Ui.ToggleButton();
 				this.FontGroup = new Elegant.Ui.RibbonGroup();
-				this.clsFontComboBox1 = new DalreNor.Classes.clsFontComboBox();
+				this.cmbFontName = new DalreNor.Classes.clsFontComboBox();
 				this.cmbFontSize = new Elegant.Ui.ComboBox();
 				this.buttonGroup1 = new Elegant.Ui.ButtonGroup();
 				this.txtCurrentColor = new System.Windows.Forms.TextBox();
@@ -426,7 +426,7 @@ namespace DalreNor.Forms
 				// 
 				// FontGroup
 				// 
-				this.FontGroup.Controls.Add(this.clsFontComboBox1);
+				this.FontGroup.Controls.Add(this.cmbFontName);
 				this.FontGroup.Controls.Add(this.cmbFontSize);
 				this.FontGroup.Controls.Add(this.buttonGroup1);
 				this.FontGroup.Controls.Add(this.separator4);
@@ -446,25 +446,25 @@ namespace DalreNor.Forms
 				this.FontGroup.TabIndex = 44;
 				this.FontGroup.Text = "Font";
 				// 
-				// clsFontComboBox1
+				// cmbFontName
 				// 
-				this.clsFontComboBox1.DisplayMember = "Name";
-				this.clsFontComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-				this.clsFontComboBox1.DropDownHeight = 400;
-				this.clsFontComboBox1.DropDownWidth = 200;
-				this.clsFontComboBox1.DroppedDown = false;
-				this.clsFontComboBox1.FormatInfo = null;
-				this.clsFontComboBox1.FormatString = "";
-				this.clsFontComboBox1.FormattingEnabled = false;
-				this.clsFontComboBox1.Id = "3e136ba8-01ff-4ec4-9e28-f8ff509a05d4";
-				this.clsFontComboBox1.Location = new System.Drawing.Point(4, 2);
-				this.clsFontComboBox1.Name = "clsFontComboBox1";
-				this.clsFontComboBox1.Size = new System.Drawing.Size(92, 22);
-				this.clsFontComboBox1.Sorted = false;
-				this.clsFontComboBox1.TabIndex = 3;
-				this.clsFontComboBox1.Text = "Arial";
-				this.clsFontComboBox1.TextEditorWidth = 73;
-				this.clsFontComboBox1.SelectedIndexChanged += new System.EventHandler(this.subUpdateSelectedText);
+				this.cmbFontName.DisplayMember = "Name";
+				this.cmbFontName.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+				this.cmbFontName.DropDownHeight = 400;
+				this.cmbFontName.DropDownWidth = 200;
+				this.cmbFontName.DroppedDown = false;
+				this.cmbFontName.FormatInfo = null;
+				this.cmbFontName.FormatString = "";
+				this.cmbFontName.FormattingEnabled = false;
+				this.cmbFontName.Id = "3e136ba8-01ff-4ec4-9e28-f8ff509a05d4";
+				this.cmbFontName.Location = new System.Drawing.Point(4, 2);
+				this.cmbFontName.Name = "cmbFontName";
+				this.cmbFontName.Size = new System.Drawing.Size(92, 22);
+				this.cmbFontName.Sorted = false;
+				this.cmbFontName.TabIndex = 3;
+				this.cmbFontName.Text = "Arial";
+				this.cmbFontName.TextEditorWidth = 73;
+				this.cmbFontName.SelectedIndexChanged += new System.EventHandler(this.subUpdateSelectedText);
 				// 
 				// cmbFontSize
 				// 

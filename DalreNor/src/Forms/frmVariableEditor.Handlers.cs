@@ -340,7 +340,7 @@ namespace DalreNor.Forms
             imgZones = pnlCanvas.BackgroundImage;
             szLayout = int.TryParse(frmMain.strScreenWidth, out intWidth) && int.TryParse(frmMain.strScreenHeight, out intHeight) && intWidth > 0 && intHeight > 0
                 ? new Size(intWidth, intHeight) : imgZones != null ? imgZones.Size : Properties.Settings.Default.ImageDefaultSize;
-            SelectedFont = new Font(clsFontComboBox1.Text, float.Parse(cmbFontSize.Text));
+            SelectedFont = new Font(cmbFontName.Text, float.Parse(cmbFontSize.Text));
             TextBoxBackColor = Color.White;
             cmdWeather.Visible = true;
             lblXY.AutoSize = lblDimensions.AutoSize = true;
@@ -388,7 +388,7 @@ namespace DalreNor.Forms
                 return;
             }
             subEnableColorButtons();
-            SelectedFont = clsEditorFunctions.fntRibbonFont(SelectedFont, clsFontComboBox1.Text, cmbFontSize.Text, BoldToggleButton.Pressed, ItalicToggleButton.Pressed, UnderlineToggleButton.Pressed);
+            SelectedFont = clsEditorFunctions.fntRibbonFont(SelectedFont, cmbFontName.Text, cmbFontSize.Text, BoldToggleButton.Pressed, ItalicToggleButton.Pressed, UnderlineToggleButton.Pressed);
             RichEdit50 txtBox = objActiveTextBox;
             if (txtBox == null)
             {

@@ -74,7 +74,7 @@ namespace DalreNor.Forms
         private Elegant.Ui.ToggleButton togFormatPainter;
         private Elegant.Ui.RibbonGroup ribbonGroupTextInsert;
         private Elegant.Ui.RibbonGroup FontGroup;
-        private DalreNor.Classes.clsFontComboBox clsFontComboBox1;
+        private DalreNor.Classes.clsFontComboBox cmbFontName;
         private Elegant.Ui.ComboBox cmbFontSize;
         private Elegant.Ui.ButtonGroup buttonGroup1;
         private System.Windows.Forms.TextBox txtCurrentColor;
