@@ -284,7 +284,7 @@ namespace Tests
             Call("imageListView1_ItemClick", frmEditor, new Manina.Windows.Forms.ItemClickEventArgs(new Manina.Windows.Forms.ImageListViewItem(strPicture), MouseButtons.Left));
             Assert.Equal(RichEdit50.BackgroundStyle.Image, Get<RichEdit50.BackgroundStyle>("enmBackground"));
             Assert.NotNull(Get<DalreNor.PanelZone>("pnlCanvas").BackgroundImage);
-            Get<ColorGallery>("ColorGallery1").SelectedItem = Color.Teal;
+            Get<ColorGallery>("BackgroundColorGallery").SelectedItem = Color.Teal;
             Assert.Equal(Color.Teal, Get<DalreNor.PanelZone>("pnlCanvas").BackColor);
             Assert.False(Get<Elegant.Ui.ToggleButton>("togImage").Pressed);
         }
@@ -372,7 +372,7 @@ namespace Tests
         [Fact]
         public void SavingWithNoTextBoxesStillWritesTheBackground()
         {
-            Get<ColorGallery>("ColorGallery1").SelectedItem = Color.Red;
+            Get<ColorGallery>("BackgroundColorGallery").SelectedItem = Color.Red;
             Click("cmdSave_Click");
             using (Bitmap bmp = new Bitmap(Path.Combine(strFolder, "Text Image 1.png")))
             {
@@ -386,7 +386,7 @@ namespace Tests
         {
             RichEdit50 txtBox = AddBox("Reopen");
             txtBox.Effect = RichEdit50.TextEffect.Shadow;
-            Get<ColorGallery>("ColorGallery1").SelectedItem = Color.Navy;
+            Get<ColorGallery>("BackgroundColorGallery").SelectedItem = Color.Navy;
             Click("cmdSave_Click");
             Click("cmdNew_Click");
             string strFile = Path.Combine(strFolder, "Text Image 1.png");
@@ -416,7 +416,7 @@ namespace Tests
         [Fact]
         public void PrintDrawsTheImageOnThePage()
         {
-            Get<ColorGallery>("ColorGallery1").SelectedItem = Color.Red;
+            Get<ColorGallery>("BackgroundColorGallery").SelectedItem = Color.Red;
             Bitmap bmpPage = new Bitmap(850, 1100);
             using (Graphics g = Graphics.FromImage(bmpPage))
             {

@@ -51,7 +51,7 @@ namespace DalreNor.Forms
         private Elegant.Ui.Button cmdSave;
         private Elegant.Ui.Separator separator1;
         private Elegant.Ui.Button cmdExit;
-        private ColorGallery ColorGallery1;
+        private ColorGallery BackgroundColorGallery;
         private Elegant.Ui.Label lblSelectImage;
         private Elegant.Ui.Button cmdSaveAs;
         private Elegant.Ui.Button cmdNew;

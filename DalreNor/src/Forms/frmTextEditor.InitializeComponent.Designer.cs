@@ -91,7 +91,7 @@ namespace DalreNor.Forms
             this.togImage = new Elegant.Ui.ToggleButton();
             this.cmbColor = new Elegant.Ui.DropDown();
             this.popupMenu1 = new Elegant.Ui.PopupMenu();
-            this.ColorGallery1 = new DalreNor.Forms.ColorGallery();
+            this.BackgroundColorGallery = new DalreNor.Forms.ColorGallery();
             this.cmdCustomColor = new Elegant.Ui.Button();
             this.RibbonGroupTools = new Elegant.Ui.RibbonGroup();
             this.cmdAddTextBox = new Elegant.Ui.Button();
@@ -176,8 +176,8 @@ namespace DalreNor.Forms
             ((System.ComponentModel.ISupportInitialize)(this.BackgroundRibbonGroup)).BeginInit();
             this.BackgroundRibbonGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ColorGallery1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ColorGallery1.Popup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BackgroundColorGallery)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BackgroundColorGallery.Popup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RibbonGroupTools)).BeginInit();
             this.RibbonGroupTools.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonTabPageView)).BeginInit();
@@ -1442,30 +1442,30 @@ namespace DalreNor.Forms
             // popupMenu1
             // 
             this.popupMenu1.Items.AddRange(new System.Windows.Forms.Control[] {
-            this.ColorGallery1,
+            this.BackgroundColorGallery,
             this.cmdCustomColor});
             this.popupMenu1.PlacementMode = Elegant.Ui.PopupPlacementMode.Bottom;
             this.popupMenu1.Size = new System.Drawing.Size(100, 100);
             // 
-            // ColorGallery1
+            // BackgroundColorGallery
             // 
-            this.ColorGallery1.Id = "a5d31292-647e-4375-b061-fcfb6ef2ad19";
-            this.ColorGallery1.ItemDrawMode = Elegant.Ui.GalleryItemDrawMode.OwnerDrawImageAndText;
-            this.ColorGallery1.ItemWidth = 48;
-            this.ColorGallery1.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
+            this.BackgroundColorGallery.Id = "a5d31292-647e-4375-b061-fcfb6ef2ad19";
+            this.BackgroundColorGallery.ItemDrawMode = Elegant.Ui.GalleryItemDrawMode.OwnerDrawImageAndText;
+            this.BackgroundColorGallery.ItemWidth = 48;
+            this.BackgroundColorGallery.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
             new Elegant.Ui.ControlImage("Normal", global::DalreNor.Properties.Resources.colors_Large)});
-            this.ColorGallery1.Location = new System.Drawing.Point(2, 2);
-            this.ColorGallery1.Margin = new System.Windows.Forms.Padding(0);
-            this.ColorGallery1.MaximumItemsInRowCount = 10;
-            this.ColorGallery1.MinimumItemsInRowCount = 6;
-            this.ColorGallery1.Name = "ColorGallery1";
-            this.ColorGallery1.Popup.Font = new System.Drawing.Font("Segoe UI", 8.25F);
-            this.ColorGallery1.Popup.PlacementMode = Elegant.Ui.PopupPlacementMode.Right;
-            this.ColorGallery1.Popup.Size = new System.Drawing.Size(100, 100);
-            this.ColorGallery1.Size = new System.Drawing.Size(138, 23);
-            this.ColorGallery1.TabIndex = 2;
-            this.ColorGallery1.Text = "Select";
-            this.ColorGallery1.SelectedItemChanged += new System.EventHandler<Elegant.Ui.GallerySelectedItemChangedEventArgs>(this.ColorGallery1_SelectedItemChanged);
+            this.BackgroundColorGallery.Location = new System.Drawing.Point(2, 2);
+            this.BackgroundColorGallery.Margin = new System.Windows.Forms.Padding(0);
+            this.BackgroundColorGallery.MaximumItemsInRowCount = 10;
+            this.BackgroundColorGallery.MinimumItemsInRowCount = 6;
+            this.BackgroundColorGallery.Name = "BackgroundColorGallery";
+            this.BackgroundColorGallery.Popup.Font = new System.Drawing.Font("Segoe UI", 8.25F);
+            this.BackgroundColorGallery.Popup.PlacementMode = Elegant.Ui.PopupPlacementMode.Right;
+            this.BackgroundColorGallery.Popup.Size = new System.Drawing.Size(100, 100);
+            this.BackgroundColorGallery.Size = new System.Drawing.Size(138, 23);
+            this.BackgroundColorGallery.TabIndex = 2;
+            this.BackgroundColorGallery.Text = "Select";
+            this.BackgroundColorGallery.SelectedItemChanged += new System.EventHandler<Elegant.Ui.GallerySelectedItemChangedEventArgs>(this.BackgroundColorGallery_SelectedItemChanged);
             // 
             // cmdCustomColor
             // 
@@ -2153,8 +2153,8 @@ namespace DalreNor.Forms
             this.BackgroundRibbonGroup.ResumeLayout(false);
             this.BackgroundRibbonGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ColorGallery1.Popup)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ColorGallery1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BackgroundColorGallery.Popup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BackgroundColorGallery)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RibbonGroupTools)).EndInit();
             this.RibbonGroupTools.ResumeLayout(false);
             this.RibbonGroupTools.PerformLayout();

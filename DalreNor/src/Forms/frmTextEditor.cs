@@ -27,11 +27,11 @@ namespace DalreNor.Forms
             subSetDirty(true);
         }
 
-        private void ColorGallery1_SelectedItemChanged(object sender, GallerySelectedItemChangedEventArgs e)
+        private void BackgroundColorGallery_SelectedItemChanged(object sender, GallerySelectedItemChangedEventArgs e)
         {
-            if (ColorGallery1.SelectedItem is Color)
+            if (BackgroundColorGallery.SelectedItem is Color)
             {
-                clrBackground = (Color)ColorGallery1.SelectedItem;
+                clrBackground = (Color)BackgroundColorGallery.SelectedItem;
                 subSetBackground(RichEdit50.BackgroundStyle.Color);
             }
         }
@@ -163,7 +163,7 @@ namespace DalreNor.Forms
             Color clrCustom = clrPickColor(clrBackground);
             if (!clrCustom.IsEmpty)
             {
-                ColorGallery1.SelectedItem = null;
+                BackgroundColorGallery.SelectedItem = null;
                 clrBackground = clrCustom;
                 subSetBackground(RichEdit50.BackgroundStyle.Color);
             }
