@@ -94,18 +94,13 @@ namespace DalreNor
             // Saves what the controls hold. They are loaded from settings only when the Defaults
             // page is opened, so without it the saved defaults are left as they are.
             if (!blnDefaultsLoaded) return;
-            Size size = new Size((int)updnDefaultWidth.Value, (int)updnDefaultHeight.Value);
-
-            Properties.Settings.Default.ImageDefaultSize = size;
+            Properties.Settings.Default.ImageDefaultSize = new Size((int)updnDefaultWidth.Value, (int)updnDefaultHeight.Value);
             Properties.Settings.Default.ImageBackgroundColorDefault = this.txtCurrentColor.BackColor;
             Properties.Settings.Default.ImageFileCount = (int)updnRecentDocuments.Value;
             Properties.Settings.Default.TextEditorStartMaximized = this.chkMaximized.Checked;
             Properties.Settings.Default.ImageBackgroundStyleDefault = this.cmbDefaultBackground.Text;
 
-            var dsize = Convert.ToSingle(this.cmbDefaultFontSize.Text);
-            var fontName = this.cmbDefaultFontName.Text;
-            System.Drawing.Font font = new System.Drawing.Font(fontName, dsize);
-            Properties.Settings.Default.ImageDefaultFont = font;
+            Properties.Settings.Default.ImageDefaultFont = new System.Drawing.Font(this.cmbDefaultFontName.Text, Convert.ToSingle(this.cmbDefaultFontSize.Text));
 
             Properties.Settings.Default.Save();
         }
