@@ -142,7 +142,7 @@ namespace DalreNor.Forms
             this.clearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitDrawModeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PageSetupDialog1 = new System.Windows.Forms.PageSetupDialog();
-            this.progressTimer = new System.Windows.Forms.Timer((this.components));
+            this.progressTimer = new System.Windows.Forms.Timer(this.components);
             this.lblSelectImage = new Elegant.Ui.Label();
             this.button1 = new Elegant.Ui.Button();
             ((System.ComponentModel.ISupportInitialize)(this.Ribbon)).BeginInit();
