@@ -584,10 +584,10 @@ namespace DalreNor.Forms
 
 					// The extension comparison is case-sensitive, so a file ending in ".EVT" is
 					// not listed.
-					IEnumerable<FileInfo> query0 = from file in new DirectoryInfo(strFolder).GetFiles()
+					IEnumerable<FileInfo> queryEventFiles = from file in new DirectoryInfo(strFolder).GetFiles()
 									  where file.Extension.Equals(".evt")
 									  select file;
-					foreach (FileInfo file in query0) {
+					foreach (FileInfo file in queryEventFiles) {
 						lviEvent = new ListViewItem(file.Name);
 						lviEvent.Text = file.Name;
 						lviEvent.Tag = file.FullName;
@@ -667,17 +667,17 @@ namespace DalreNor.Forms
 
 				if (lviEvent.Tag.ToString() == "New") {
 
-					using (SaveFileDialog sfdImage = new SaveFileDialog()) {
-						sfdImage.Filter = "Event files (*.evt)|*.evt";
-						sfdImage.Title = "Save New Event";
-						sfdImage.InitialDirectory = clsGlobals.strEventsFolder;
-						if (sfdImage.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+					using (SaveFileDialog sfdEvent = new SaveFileDialog()) {
+						sfdEvent.Filter = "Event files (*.evt)|*.evt";
+						sfdEvent.Title = "Save New Event";
+						sfdEvent.InitialDirectory = clsGlobals.strEventsFolder;
+						if (sfdEvent.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
 							// The controls are reset to their defaults first, because subSaveSettings
 							// below writes the new file from whatever the controls hold. A cancelled
 							// dialog leaves the loaded event and the controls as they were.
 							subSetControls();
 							objEvent = new clsMediaItem.EventSettings();
-							objEvent.Filename = sfdImage.FileName;
+							objEvent.Filename = sfdEvent.FileName;
 							objEvent.CommPort = "1";
 							txtCommPort.Text = objEvent.CommPort;
 						} else {
@@ -756,21 +756,21 @@ namespace DalreNor.Forms
         {
             try
             {
-				using (OpenFileDialog file = new OpenFileDialog()) {
-					file.FileName = "Select this folder";
-					file.InitialDirectory = clsGlobals.strEventsFolder;
-					file.CheckPathExists = true;
-                    file.ShowReadOnly = false;
-                    file.ReadOnlyChecked = true;
-					file.CheckFileExists = false;
-					file.ValidateNames = false;
-					if (file.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-						if (file.FileName.Length == 0)
-							file.FileName = "Select this folder";
+				using (OpenFileDialog ofdFolder = new OpenFileDialog()) {
+					ofdFolder.FileName = "Select this folder";
+					ofdFolder.InitialDirectory = clsGlobals.strEventsFolder;
+					ofdFolder.CheckPathExists = true;
+                    ofdFolder.ShowReadOnly = false;
+                    ofdFolder.ReadOnlyChecked = true;
+					ofdFolder.CheckFileExists = false;
+					ofdFolder.ValidateNames = false;
+					if (ofdFolder.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+						if (ofdFolder.FileName.Length == 0)
+							ofdFolder.FileName = "Select this folder";
 						// The dialog picks a folder through a placeholder file name that need not
 						// exist; everything before the last backslash or slash is the folder, e.g.
 						// "C:\Events\Select this folder" gives "C:\Events".
-						string strSelectedFolder = file.FileName.Substring(0, file.FileName.LastIndexOfAny(new char[] { '\\', '/' }));
+						string strSelectedFolder = ofdFolder.FileName.Substring(0, ofdFolder.FileName.LastIndexOfAny(new char[] { '\\', '/' }));
                         subLoadEvents(strSelectedFolder);
 						if (cmbLocalAddress.Items.Contains(strSelectedFolder))
 							cmbLocalAddress.Items.Remove(strSelectedFolder);
