@@ -2,8 +2,8 @@
 # Starts the FTP server and the Traffic Manager stand-in on 127.0.0.1, then the Traffic Manager Scheduler.
 # The sample Application folder (schedule, set, layout, media) is copied beside the program.
 cd "$(dirname "$0")"
-dotnet build 002_TrafficManagerScheduler/TrafficManagerScheduler.csproj -c Release -nologo -v q || exit 1
-bin=002_TrafficManagerScheduler/bin/Release
+dotnet build TrafficManagerScheduler/TrafficManagerScheduler.csproj -c Release -nologo -v q || exit 1
+bin=TrafficManagerScheduler/bin/Release
 data=$(mktemp -d /tmp/tms-XXXXXX)
 cp -r samples/Application "$bin/"
 /usr/bin/python3 servers/ftp_server.py --port 2121 --root "$data/ftp" > "$data/ftp.log" 2>&1 &
