@@ -288,7 +288,7 @@ namespace TrafficManagerScheduler.Classes
                 tlvalues1 = line.Split(new Char[] { '=' });
 
                 // check for path
-                if (Enumerable.Count(tlvalues1) < 2)
+                if (tlvalues1.Count() < 2)
                 {
                     writer.WriteLine(line);
                 }
@@ -299,7 +299,7 @@ namespace TrafficManagerScheduler.Classes
                     tlstring = tlvalues1[1];
                     tlvalues2 = tlstring.Split(new Char[] { ',' });
 
-                    if (Enumerable.Count(tlvalues2) < 1)
+                    if (tlvalues2.Count() < 1)
                     {
                         writer.WriteLine(line);
                     }
@@ -468,13 +468,13 @@ namespace TrafficManagerScheduler.Classes
             {
                 tlvalues1 = line.Split(new Char[] { '=' });
 
-                if (Enumerable.Count(tlvalues1) >= 2)
+                if (tlvalues1.Count() >= 2)
                 {
                     tlkeyword = tlvalues1[0];
                     tlstring = tlvalues1[1];
                     tlvalues2 = tlstring.Split(new Char[] { ',' });
 
-                    if (Enumerable.Count(tlvalues2) >= 1)
+                    if (tlvalues2.Count() >= 1)
                     {
                         String tlfilename = tlvalues2[0];
 
