@@ -266,6 +266,24 @@ namespace Tests
         }
 
         [Fact]
+        public void EnterOnAWeatherCrawlsBackgroundLeavesTheEditorOpen()
+        {
+            using (frmCrawlEditor editor = Editor())
+            {
+                editor.Type = frmCrawlEditor.CrawlType.Weather;
+                Call(editor, "subWeatherUI", true);
+                Call(editor, "subCreateWeatherCrawl", "Seattle", true);
+                System.Windows.Forms.Panel background = Get<System.Windows.Forms.Panel>(editor, "pnlBackground");
+                background.Focus();
+                // Enter as the message loop hands it on: the form's accept button takes it first.
+                Message enter = Message.Create(background.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                background.PreProcessMessage(ref enter);
+                Assert.True(editor.Visible);
+                Assert.Equal(10, Texts(editor).Count);
+            }
+        }
+
+        [Fact]
         public void StockCrawlIsBuiltAndSaved()
         {
             using (frmCrawlEditor editor = Editor())

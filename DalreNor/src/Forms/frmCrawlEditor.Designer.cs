@@ -1119,7 +1119,6 @@ namespace DalreNor.Forms {
             this.separator2.Text = "separator1";
             this.progressTimer.Interval = 15;
             this.progressTimer.Tick += new System.EventHandler(this.progressTimer_Tick);
-            this.AcceptButton = this.cmdTransparentBackColor;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(944, 559);
