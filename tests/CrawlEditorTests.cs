@@ -284,6 +284,39 @@ namespace Tests
         }
 
         [Fact]
+        public void WeatherCrawlOpensAfterFindAndNewAndSavesUnderItsOwnName()
+        {
+            String weather = Media("harbour.png");
+            using (frmCrawlEditor editor = Editor())
+            {
+                editor.Type = frmCrawlEditor.CrawlType.Weather;
+                Call(editor, "subWeatherUI", true);
+                Call(editor, "subCreateWeatherCrawl", "Seattle", true);
+                SaveAs(editor, weather);
+            }
+            using (frmCrawlEditor editor = Editor())
+            {
+                Get<RichEdit50>(editor, "richTextBox1").Text = "Lunch at noon and tea at noon";
+                SaveAs(editor, Media("lunch.png"));
+                Call(editor, "cmdFind_Click", null, EventArgs.Empty);
+                frmFindText find = Application.OpenForms.OfType<frmFindText>().Single();
+                Get<Elegant.Ui.TextBox>(find, "txtSearchTerm").Text = "noon";
+                Call(find, "btnFind_Click", null, EventArgs.Empty);
+                Call(find, "btnFindNext_Click", null, EventArgs.Empty);
+                Call(find, "cmdCancel_Click", null, EventArgs.Empty);
+                Call(editor, "cmdNew_Click", null, EventArgs.Empty);
+                Assert.StartsWith("There was an error retrieving weather information for Zanzibar.", MessagesOf(() => Call(editor, "subCreateWeatherCrawl", "Zanzibar", true)).Single());
+
+                File.SetLastWriteTime(weather, DateTime.Now.AddHours(-1));
+                Call(editor, "subOpenCrawl", weather);
+                Assert.Equal("Current weather conditions for Seattle, WA:  Rain", Texts(editor)[0]);
+                Call(editor, "cmdSave_Click", null, EventArgs.Empty);
+                Assert.Equal("Crawl Editor - harbour.png", editor.Text);
+                Assert.True(File.GetLastWriteTime(weather) > DateTime.Now.AddMinutes(-1));
+            }
+        }
+
+        [Fact]
         public void StockCrawlIsBuiltAndSaved()
         {
             using (frmCrawlEditor editor = Editor())

@@ -478,6 +478,9 @@ namespace DalreNor.Forms
         /// </summary>
         private void subWeatherUI(bool blnUseWeatherUI)
         {
+            // Under Mono, clearing the text keeps the length of a selection (such as Find's), which
+            // SelectionFont then reads past the end of the empty text.
+            richTextBox1.DeselectAll();
             if (blnUseWeatherUI)
             {
                 richTextBox1.Text = string.Empty;
